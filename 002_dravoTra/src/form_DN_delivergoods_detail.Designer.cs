@@ -1,0 +1,124 @@
+using System.Drawing;
+namespace dravoTra
+{
+    public partial class form_DN_delivergoods_detail
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.ColumnHeader columnHeader5;
+        private System.Windows.Forms.ColumnHeader columnHeader3;
+        private System.Windows.Forms.ColumnHeader columnHeader4;
+        private System.Windows.Forms.Button btnBack;
+        //声明初始化控件
+        private System.Windows.Forms.ListView lvShow;
+        private System.Windows.Forms.ColumnHeader columnHeader6;
+        private System.Windows.Forms.ColumnHeader columnHeader7;
+        private System.Windows.Forms.ColumnHeader columnHeader8;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        //初始化控件
+        private void InitializeComponent()
+        {
+            this.btnBack = new System.Windows.Forms.Button();
+            this.lvShow = new System.Windows.Forms.ListView();
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader7 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader8 = new System.Windows.Forms.ColumnHeader();
+            this.SuspendLayout();
+            // 
+            // btnBack
+            // 
+            this.btnBack.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnBack.Location = new System.Drawing.Point(91, 240);
+            this.btnBack.Name = "btnBack";
+            this.btnBack.Size = new System.Drawing.Size(60, 28);
+            this.btnBack.TabIndex = 544;
+            this.btnBack.Text = "返回";
+            this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
+            // 
+            // lvShow
+            // 
+            this.lvShow.Columns.Add(this.columnHeader1);
+            this.lvShow.Columns.Add(this.columnHeader2);
+            this.lvShow.Columns.Add(this.columnHeader3);
+            this.lvShow.Columns.Add(this.columnHeader4);
+            this.lvShow.Columns.Add(this.columnHeader5);
+            this.lvShow.Columns.Add(this.columnHeader6);
+            this.lvShow.Columns.Add(this.columnHeader7);
+            this.lvShow.Columns.Add(this.columnHeader8);
+            this.lvShow.FullRowSelect = true;
+            this.lvShow.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.lvShow.Location = new System.Drawing.Point(4, 12);
+            this.lvShow.Name = "lvShow";
+            this.lvShow.Size = new System.Drawing.Size(230, 213);
+            this.lvShow.TabIndex = 543;
+            this.lvShow.View = System.Windows.Forms.View.Details;
+            // 
+            // columnHeader1
+            // 
+            this.columnHeader1.Text = "序号";
+            this.columnHeader1.Width = 40;
+            // 
+            // columnHeader2
+            // 
+            this.columnHeader2.Text = "DN单号";
+            this.columnHeader2.Width = 110;
+            // 
+            // columnHeader3
+            // 
+            this.columnHeader3.Text = "型号编码";
+            this.columnHeader3.Width = 110;
+            // 
+            // columnHeader4
+            // 
+            this.columnHeader4.Text = "型号名称";
+            this.columnHeader4.Width = 110;
+            // 
+            // columnHeader5
+            // 
+            this.columnHeader5.Text = "行项目";
+            this.columnHeader5.Width = 70;
+            // 
+            // columnHeader6
+            // 
+            this.columnHeader6.Text = "条码号";
+            this.columnHeader6.Width = 110;
+            // 
+            // columnHeader7
+            // 
+            this.columnHeader7.Text = "库位";
+            this.columnHeader7.Width = 70;
+            // 
+            // columnHeader8
+            // 
+            this.columnHeader8.Text = "扫描时间";
+            this.columnHeader8.Width = 230;
+            // 
+            // form_DN_delivergoods_detail
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(238, 295);
+            this.Controls.Add(this.btnBack);
+            this.Controls.Add(this.lvShow);
+            this.Name = "form_DN_delivergoods_detail";
+            this.Text = "DN发货明细";
+            this.Load += new System.EventHandler(this.form_DN_delivergoods_detail_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}
