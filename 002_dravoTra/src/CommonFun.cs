@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 
 using Newtonsoft.Json;
 using System.Collections;
-using dravoTra.WebReference;
 
 namespace dravoTra
 {

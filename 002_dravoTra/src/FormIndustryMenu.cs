@@ -344,11 +344,12 @@ namespace dravoTra
             this.statusBar.Text = "操作员:" + GlobalParams._Username + "    区域:" + iwmsGlobal.g_regionName + "    仓库:" + GlobalParams._warehouseName;
         }
         /// <summary>
-        /// Every button handler opens a new, separate scrapping form each time it is clicked.
+        /// Every button handler opens a new, separate form each time it is clicked: the combined
+        /// picking form here, the scrapping form in the others.
         /// </summary>
         private void btfgMergeDnGi_Click(object sender, EventArgs e)
         {
-            Industry.form_industry_scrap scrapForm = new Industry.form_industry_scrap();
+            Industry.form_industry_fgmergedngi scrapForm = new Industry.form_industry_fgmergedngi();
             scrapForm.Show();
         }
 

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Collections;
 using System.Drawing;
-using dravoTra.inbound.fg;
-using dravoTra.enty;
-using dravoTra.inbound.general;
 using dravoTra.model;
 using BraviLin;
 
@@ -449,12 +446,12 @@ namespace dravoTra
             {
                 // Tags are compared as exact strings. A Tag that matches none of these hrefs opens
                 // nothing.
-                dravoTra.inbound.general.form_dn_return_goods form = new dravoTra.inbound.general.form_dn_return_goods();
+                form_dn_return_goods_russia form = new form_dn_return_goods_russia();
                 form.Show();
             }
             if (sender.Tag.ToString() == "/pages/raw/ingoods/RUS-dnReturnGoods/Location")
             {//俄罗斯
-                dravoTra.outbound.general.form_dn_return_goods_russia form = new dravoTra.outbound.general.form_dn_return_goods_russia();
+                form_dn_return_goods_russia form = new form_dn_return_goods_russia();
                form.Show();
             }
             //成品线下收货

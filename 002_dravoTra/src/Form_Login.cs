@@ -10,7 +10,6 @@ using BraviLin;
 using dravoTra.model;
 using dravoTra.RfWebService;
 using Newtonsoft.Json;
-using dravoTra.util;
 namespace dravoTra
 {
     public class Form_Login : System.Windows.Forms.Form
@@ -58,7 +57,7 @@ namespace dravoTra
                 {
                     _mCurrentPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase); 
                 }
-                else if (platform.Equals("Win32NT"))
+                else if (platform.Equals("Win32NT") || platform.Equals("Unix"))
                 {
                     _mCurrentPath = Directory.GetCurrentDirectory();
                 }

@@ -26,14 +26,14 @@ namespace dravoTra
         {
             get
             {
-                // On WinCE the path comes from the assembly CodeBase. On Win32NT it is the working
-                // directory, which may differ from the exe folder. Other platforms return the last
-                // cached value, or null if none was set.
+                // On WinCE the path comes from the assembly CodeBase. On Win32NT and Unix (Mono) it is
+                // the working directory, which may differ from the exe folder. Other platforms return
+                // the last cached value, or null if none was set.
                 if (Platform.Equals("WinCE"))
                 {
                     _mCurrentPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
                 }
-                else if (Platform.Equals("Win32NT"))
+                else if (Platform.Equals("Win32NT") || Platform.Equals("Unix"))
                 {
                     _mCurrentPath = System.IO.Directory.GetCurrentDirectory();
                 }

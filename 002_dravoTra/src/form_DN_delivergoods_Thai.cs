@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using BraviLin;
-using dravoTra.languages;
+using languages;
 using dravoTra.model;
 using Newtonsoft.Json;
 

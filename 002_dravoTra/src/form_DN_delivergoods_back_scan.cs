@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using dravoTra.util;
 using dravoTra.model;
 
 namespace dravoTra

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using dravoTra.unit;
 using dravoTra.model;
-using EMDK;
-using EMDK.Barcode;
 
 namespace dravoTra
 {

@@ -24,11 +24,11 @@ namespace dravoTra
                 BraviLin.AutoSize asz = new BraviLin.AutoSize();
                 asz.AutoScaleControl(this);
             }
-            language = dravoTra.languages.MultiLanguage.GetDefaultLanguage();
+            language = languages.MultiLanguage.GetDefaultLanguage();
             // The text table must be loaded before the query below runs, because every message
             // branch in QueryDetailByMoveCode reads from hashText.
-            hashText = dravoTra.languages.MultiLanguage.ReadMessage(this.Name, language);
-            dravoTra.languages.MultiLanguage.LoadLanguage(this);
+            hashText = languages.MultiLanguage.ReadMessage(this.Name, language);
+            languages.MultiLanguage.LoadLanguage(this);
             // Runs the query at once with the order passed to the constructor; an empty order
             // shows message1 instead.
             this.QueryDetailByMoveCode();  

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using EMDK.Barcode;
 using dravoTra.model;
 
 namespace dravoTra

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using BraviLin;
 using dravoTra.model;
-using dravoTra.util;
 
 namespace dravoTra
 {

@@ -6,7 +6,6 @@ using dravoTra.model;
 using BraviLin;
 using Newtonsoft.Json;
 using System.Collections;
-using InteractiveSupplier;
 using languages;
 
 namespace dravoTra

@@ -67,7 +67,7 @@ namespace dravoTra
         /// <param name="e"></param>
         private void btnConfirm_Click(object sender, EventArgs e)
         {
-            form_dn_return_goods form_dn_return_goods = new form_dn_return_goods();
+            form_dn_return_goods_russia form_dn_return_goods = new form_dn_return_goods_russia();
             // ShowDialog blocks this screen until the return form closes. No query result is
             // handed to it.
             form_dn_return_goods.ShowDialog();

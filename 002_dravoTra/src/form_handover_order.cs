@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using dravoTra.common;
 using dravoTra.model;
-using dravoTra.languages;
+using languages;
 using BraviLin;
 using Newtonsoft.Json;
 

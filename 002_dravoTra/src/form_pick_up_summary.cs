@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using dravoTra.model;
-using dravoTra.util;
 using Newtonsoft.Json;
 using System.Collections;
 using System.Net.NetworkInformation;

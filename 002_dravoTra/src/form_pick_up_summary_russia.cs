@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using dravoTra.model;
 using Newtonsoft.Json;
 using BraviLin;
-using dravoTra.languages;
+using languages;
 
 namespace dravoTra
 {

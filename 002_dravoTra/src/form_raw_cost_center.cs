@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using dravoTra.model;
-using dravoTra.languages;
+using languages;
 using Newtonsoft.Json;
 using BraviLin;
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using BraviLin;
-using dravoTra.languages;
+using languages;
 using dravoTra.model;
 
 

@@ -1,6 +1,6 @@
 namespace dravoTra
 {
-    using dravoTra.languages;
+    using languages;
     using dravoTra.model;
     using BraviLin;
     using Newtonsoft.Json;

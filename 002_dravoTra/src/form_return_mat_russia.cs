@@ -566,7 +566,7 @@ namespace dravoTra
                     returnMatDataItems = result.data;
                     foreach (var item in result.data)
                     {
-                        BraviLin.Property data = new BraviLin.Property();
+                        Property data = new Property();
                         data.Code = item.materialCode;
                         data.Desc = item.materialCode;
                         cbxMaterialDesc.Items.Add(data);
@@ -889,7 +889,7 @@ namespace dravoTra
                 // occurs more than once, the last match wins.
                 for (int i = 0; i < cbxMaterialDesc.Items.Count; i++)
                 {
-                    if (((BraviLin.Property)cbxMaterialDesc.Items[i]).Code == selectedMatCode)
+                    if (((Property)cbxMaterialDesc.Items[i]).Code == selectedMatCode)
                     {
                         cbxMaterialDesc.SelectedIndex = i;
                     }
@@ -924,7 +924,7 @@ namespace dravoTra
             {
                 if (item.materialCode.Contains(txtQueryMAT.Text.Trim()))
                 {
-                    BraviLin.Property data = new BraviLin.Property();
+                    Property data = new Property();
                     data.Code = item.materialCode;
                     data.Desc = item.materialCode;
                     cbxMaterialDesc.Items.Add(data);

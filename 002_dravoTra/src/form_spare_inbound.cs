@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BraviLin;
-using Ixridex.Control;
 using Newtonsoft.Json;
 using System.Collections;
-using BraviLin.util;
 using dravoTra.model;
 using dravoTra.common;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BraviLin;
 using System.Collections;
 using Newtonsoft.Json;
-using dravoTra.DAO;
 using dravoTra.model;
 using Newtonsoft.Json.Linq;
 using Symbol.Barcode;

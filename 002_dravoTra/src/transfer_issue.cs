@@ -1,5 +1,4 @@
 using System;
-using Emdk.Barcode;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

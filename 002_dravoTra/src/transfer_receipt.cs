@@ -62,11 +62,11 @@ namespace dravoTra
                 BraviLin.AutoSize x = new BraviLin.AutoSize();
                 x.AutoScaleControl(this);
             }
-            this.language = dravoTra.languages.MultiLanguage.GetDefaultLanguage();
+            this.language = languages.MultiLanguage.GetDefaultLanguage();
             // Messages come from the table for this form's Name, so renaming the form changes
             // which texts load.
-            this.hashText = dravoTra.languages.MultiLanguage.ReadMessage(this.Name, this.language);
-            dravoTra.languages.MultiLanguage.LoadLanguage(this);
+            this.hashText = languages.MultiLanguage.ReadMessage(this.Name, this.language);
+            languages.MultiLanguage.LoadLanguage(this);
             this.Clear();
             this.txtStoNo.Focus();
             this.txtStoNo.SelectAll();

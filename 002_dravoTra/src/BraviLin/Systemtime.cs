@@ -12,4 +12,16 @@ namespace BraviLin
         [DllImport("coredll.dll")]
         public static extern void GetLocalTime(ref SYSTEMTIME Time);
     }
+
+    public struct SYSTEMTIME
+    {
+        public ushort wYear;
+        public ushort wMonth;
+        public ushort wDayOfWeek;
+        public ushort wDay;
+        public ushort wHour;
+        public ushort wMinute;
+        public ushort wSecond;
+        public ushort wMilliseconds;
+    }
 }

@@ -8,7 +8,7 @@ namespace BraviLin
     public class log
     {
         /// <summary>
-        /// Shared by all instances. It only changes when the platform is WinCE or Win32NT.
+        /// Shared by all instances. It only changes when the platform is WinCE, Win32NT or Unix.
         /// </summary>
         private static string _mCurrentPath;
         private StreamWriter writer;
@@ -61,7 +61,7 @@ namespace BraviLin
                     // is used instead.
                     _mCurrentPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
                 }
-                else if (Platform.Equals("Win32NT"))
+                else if (Platform.Equals("Win32NT") || Platform.Equals("Unix"))
                 {
                     _mCurrentPath = Directory.GetCurrentDirectory();
                 }

@@ -8,7 +8,7 @@ namespace dravoTra.Industry
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using dravoTra.languages;
+    using languages;
 
     /// <summary>
     /// Combined picking screen for finished goods. It loads an order's materials from the warehouse
@@ -158,12 +158,18 @@ namespace dravoTra.Industry
                 string postdata = JsonConvert.SerializeObject(query);
                 string str3 = "";
                 str3 = json.PostData(path, postdata);
-                FGPSVDTO ftdto = new FGPSVDTO();
-                ftdto = JsonConvert.DeserializeObject(str3, typeof(FGPSVDTO)) as FGPSVDTO;
+                IndustryScrapMaOrderInfoDTO ftdto = new IndustryScrapMaOrderInfoDTO();
+                ftdto = JsonConvert.DeserializeObject(str3, typeof(IndustryScrapMaOrderInfoDTO)) as IndustryScrapMaOrderInfoDTO;
                 // Success needs both code "1" and at least one material row. A "1" with an empty
                 // list is reported as an error, with the server's msg appended.
                 if (ftdto.code == "1" && ftdto.data.Count > 0)
                 {
+                    this.cbxMatCode.Items.Clear();
+                    foreach (IndustryScrapMaOrderInfoModel m in ftdto.data)
+                    {
+                        this.cbxMatCode.Items.Add(m.productCode);
+                    }
+                    this.cbxMatCode.SelectedIndex = 0;
                 }
                 else
                 {

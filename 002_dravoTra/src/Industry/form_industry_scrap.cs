@@ -91,15 +91,21 @@ namespace dravoTra.Industry
                 string ms = Newtonsoft.Json.JsonConvert.SerializeObject(dto);
                 string result0 = "";
                 result0 = pj.PostData(msgurl, ms);
-                FGPSVDTO dto0 = new FGPSVDTO();
-                dto0 = (FGPSVDTO)Newtonsoft.Json.JsonConvert.DeserializeObject(result0, typeof(FGPSVDTO));
+                IndustryScrapMaOrderInfoDTO dto0 = new IndustryScrapMaOrderInfoDTO();
+                dto0 = (IndustryScrapMaOrderInfoDTO)Newtonsoft.Json.JsonConvert.DeserializeObject(result0, typeof(IndustryScrapMaOrderInfoDTO));
                 // Only code "1" counts as success. A success with an empty data list shows the
                 // same error text as a failure, with the server's msg appended.
                 if (dto0.code == "1")
                 {
                     if (dto0.data.Count > 0)
                     {
-
+                        //物料展示
+                        cbxMatCode.Items.Clear();
+                        foreach (IndustryScrapMaOrderInfoModel m in dto0.data)
+                        {
+                            cbxMatCode.Items.Add(m.productCode);
+                        }
+                        cbxMatCode.SelectedIndex = 0;
                     }
                     else
                     {

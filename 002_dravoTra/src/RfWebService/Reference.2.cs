@@ -8,14 +8,14 @@ namespace dravoTra.RfWebService {
     
     /// <summary>
     /// The XmlSerializer writes base-class members before this class's own members. Fields
-    /// inherited from wmsBaseEntity therefore come first in the XML, and the element order here
+    /// inherited from wmsEntity therefore come first in the XML, and the element order here
     /// follows the property declaration order below. Reordering the properties changes the element
     /// sequence the service receives.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cosmo.ixridex.com/")]
-    public class odsProSjOrderIn : wmsBaseEntity {
+    public class odsProSjOrderIn : wmsEntity {
         
         private decimal actualQuantityField;
         

@@ -16,7 +16,7 @@ namespace dravoTra.RfWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cosmo.ixridex.com/")]
-    public class wmsBaseEntity {
+    public class wmsEntity {
         
         private string activeFlagField;
         

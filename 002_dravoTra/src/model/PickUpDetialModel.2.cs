@@ -4,7 +4,7 @@ namespace dravoTra.model
     /// One row of a picking-detail reply. All fields are strings, including weight, volume, times
     /// and flags, so callers must parse them and handle null or malformed text themselves.
     /// </summary>
-    public class PickUpDetialModel
+    public partial class PickUpDetialModel
     {
         private string _sortNo;
         private string _logisticsLine;

@@ -8,7 +8,7 @@ namespace dravoTra.model
     /// by default maps public properties and skips private fields, so the JSON names are the
     /// lower-case property names below. Renaming a property changes the wire format.
     /// </summary>
-    public class PickUpDetialModel
+    public partial class PickUpDetialModel
     {
         private string _factoryCode;
         private string _loginName;
