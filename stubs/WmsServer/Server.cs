@@ -130,6 +130,7 @@ namespace WmsServer
             string reply = result as string ?? JsonConvert.SerializeObject(result);
             byte[] data = Encoding.UTF8.GetBytes(reply);
             context.Response.ContentType = result is string ? "text/xml; charset=utf-8" : "application/json; charset=utf-8";
+            context.Response.ContentLength64 = data.Length;
             context.Response.OutputStream.Write(data, 0, data.Length);
             context.Response.Close();
         }
