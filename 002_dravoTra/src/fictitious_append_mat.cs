@@ -467,6 +467,7 @@ namespace dravoTra
         {
             if (e.KeyValue == 13)
             {
+                CheckAppender();
             }
         }
         private void CheckAppender()

@@ -117,6 +117,7 @@ namespace dravoTra
             cmbProductCode.Text = "";
             txtProductDescZh.Text = "";
             txtQty.Text = "";
+            txtActualQty.Text = "";
             txtOriginWl.Text = "";
             txtCostCenter.Text = "";
             txtBarcode.Text = "";
@@ -347,7 +348,7 @@ namespace dravoTra
                 return;
             }
             // The detail dialog is modal and gets only the trimmed order number.
-            form_FG_Cost_Center_Detail form_FG_Cost_Center_Detail = new form_FG_Cost_Center_Detail(txtOrder.Text.Trim());
+            form_FG_Scrap_Detail form_FG_Cost_Center_Detail = new form_FG_Scrap_Detail(txtOrder.Text.Trim());
             form_FG_Cost_Center_Detail.ShowDialog();
         }
 

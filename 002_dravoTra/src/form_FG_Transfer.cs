@@ -73,7 +73,7 @@ namespace dravoTra
                 return;
             }
 
-            form_FG_Transfer_Detail form = new form_FG_Transfer_Detail(txtCpMoveBatchNo.Text.Trim());
+            form_SFG_outbound_Detail form = new form_SFG_outbound_Detail(txtCpMoveBatchNo.Text.Trim());
             form.ShowDialog();
         }
 

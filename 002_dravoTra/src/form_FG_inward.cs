@@ -485,7 +485,7 @@ namespace dravoTra
                 {
                     this.productFinishedList.Clear();
                     this.lstBarcode.Items.Clear();
-                    this.SN = 49;
+                    this.SN = 0;
                     this.cmbLocCode.Text = "";
                     this.txtBarcode.Text = "";
                 }

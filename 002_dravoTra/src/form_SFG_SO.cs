@@ -50,6 +50,7 @@ namespace dravoTra
         private System.Windows.Forms.ColumnHeader columnHeader4;
         private System.Windows.Forms.ColumnHeader columnHeader6;
         private System.Windows.Forms.Button btnPost;
+        private System.Windows.Forms.Button btnBackScan;
         private System.Windows.Forms.ColumnHeader columnHeader7;
         private System.Windows.Forms.ColumnHeader columnHeader5;
 
@@ -353,6 +354,7 @@ namespace dravoTra
                     this.txtOutAmount.Text = (Convert.ToDecimal(this.txtOutAmount.Text.Trim())
                         - Convert.ToDecimal(lvShow.Items[coll[0]].SubItems[2].Text)).ToString();
                 }
+                this.materialList.Find(m => m.materialCode == lvShow.Items[coll[0]].SubItems[0].Text && m.rowItem == lvShow.Items[coll[0]].SubItems[3].Text).outAmount -= Convert.ToDecimal(lvShow.Items[coll[0]].SubItems[2].Text);
                 // confirmData and lvShow rows are added together in btnAdd_Click, so they share
                 // indices. Both must be removed at the same index, in this order, while coll[0] is
                 // still valid.
@@ -444,6 +446,7 @@ namespace dravoTra
                 this.lvShow.Items.Add(item);
                 this.txtOutAmount.Text = (Convert.ToDecimal(this.txtOutAmount.Text.Trim())
                     + Convert.ToDecimal(this.txtNowAmount.Text.Trim())).ToString();
+                this.selectedMaterial.outAmount += Convert.ToDecimal(this.txtNowAmount.Text.Trim());
                 SFGSOConfirmModel cdto = new SFGSOConfirmModel();
                 cdto.loginName = BraviLin.GlobalParams._loginName;
                 cdto.factoryCode = BraviLin.GlobalParams._factoryCode;
@@ -560,6 +563,7 @@ namespace dravoTra
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
             this.btnPost = new System.Windows.Forms.Button();
+            this.btnBackScan = new System.Windows.Forms.Button();
             this.columnHeader7 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
@@ -795,7 +799,7 @@ namespace dravoTra
             this.lvShow.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
             this.lvShow.Location = new System.Drawing.Point(5, 182);
             this.lvShow.Name = "lvShow";
-            this.lvShow.Size = new System.Drawing.Size(180, 110);
+            this.lvShow.Size = new System.Drawing.Size(180, 85);
             this.lvShow.TabIndex = 642;
             this.lvShow.View = System.Windows.Forms.View.Details;
             this.lvShow.SelectedIndexChanged += new System.EventHandler(this.lvShow_SelectedIndexChanged);
@@ -834,6 +838,15 @@ namespace dravoTra
             this.btnPost.TabIndex = 652;
             this.btnPost.Text = "过账";
             // 
+            // btnBackScan
+            // 
+            this.btnBackScan.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnBackScan.Location = new System.Drawing.Point(5, 269);
+            this.btnBackScan.Name = "btnBackScan";
+            this.btnBackScan.Size = new System.Drawing.Size(43, 23);
+            this.btnBackScan.Text = "退扫";
+            this.btnBackScan.Click += new System.EventHandler(this.btnBackScan_Click);
+            // 
             // columnHeader7
             // 
             this.columnHeader7.Text = "订单号";
@@ -851,6 +864,7 @@ namespace dravoTra
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(238, 295);
             this.Controls.Add(this.btnPost);
+            this.Controls.Add(this.btnBackScan);
             this.Controls.Add(this.btnQueryBarcode);
             this.Controls.Add(this.txtBarcode);
             this.Controls.Add(this.lblBarcode);

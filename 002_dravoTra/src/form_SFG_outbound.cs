@@ -448,7 +448,7 @@ namespace dravoTra
 					GlobalParams._factoryCode,
 					"\",\"loginName\":\"",
 					GlobalParams._loginName,
-					"\",\"orderType\":\"0\",\"order3\":\"",
+					"\",\"orderType\":\"5\",\"order3\":\"",
 					this.txtCpMoveBatchNo.Text.Trim(),
 					"\",\"barCode\":\"",
 					this.txtBarcode.Text.Trim(),

@@ -445,6 +445,7 @@ namespace dravoTra
         {
             if (e.KeyValue == 13)
             {
+                CheckAppender();
             }
         }
         /// <summary>
@@ -491,14 +492,14 @@ namespace dravoTra
         }
 
         /// <summary>
-        /// Uses the combo index as an index into locationList, so the combo must list locations in
-        /// the same order.
+        /// Finds the chosen location in locationList by its code, since the filter box can leave the
+        /// combo with only some of the locations.
         /// </summary>
         private void cbxLocationCode_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(cbxLocationCode.Text.Trim()))
             {
-                selectedLocation = locationList[cbxLocationCode.SelectedIndex];
+                selectedLocation = locationList.Find(l => l.locationCode == ((Property)cbxLocationCode.SelectedItem).Code);
             }
             //自动查询的label隐藏
             lblQueryLoc.Visible = false;

@@ -357,10 +357,11 @@ namespace dravoTra
             {
                 txtTotalQty.Text = (Convert.ToDecimal(txtTotalQty.Text.Trim()) - Convert.ToDecimal(this.lvShow2.Items[slic[0]].SubItems[2].Text)).ToString();
 
-                // Entries are matched by location code only, and the first match is removed.
+                // Entries are matched by location code and container barcode, and the first match
+                // is removed.
                 foreach (AppendMatMaterialModel wlm in selectedMaterial.wlList)
                 {
-                    if (wlm.wlCode == this.lvShow2.Items[slic[0]].SubItems[1].Text)
+                    if (wlm.wlCode == this.lvShow2.Items[slic[0]].SubItems[1].Text && wlm.barcode == this.lvShow2.Items[slic[0]].SubItems[5].Text)
                     {
                         selectedMaterial.wlList.Remove(wlm);
                         break;
@@ -576,6 +577,7 @@ namespace dravoTra
         {
             if (e.KeyValue == (char)Keys.Enter)
             {
+                CheckAppender();
             }
         }
 

@@ -198,19 +198,19 @@ namespace dravoTra
             if (lvShow.SelectedIndices != null && lvShow.SelectedIndices.Count > 0)
             {
                 // Only the first selected row is removed, even when several are selected.
-                lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[sic[0]].SubItems[2].Text)).ToString();
+                if (selectedMaterial.materialCode == lvShow.Items[sic[0]].SubItems[0].Text && selectedMaterial.poLine == lvShow.Items[sic[0]].SubItems[3].Text && selectedMaterial.poNo == lvShow.Items[sic[0]].SubItems[4].Text)
+                    lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[sic[0]].SubItems[2].Text)).ToString();
                 if (materialList.Count > 0)
                 {
                     for (int i = 0; i < materialList.Count; i++)
                     {
                         if (materialList[i].materialCode == lvShow.Items[sic[0]].SubItems[0].Text && materialList[i].poLine == lvShow.Items[sic[0]].SubItems[3].Text && materialList[i].poNo == lvShow.Items[sic[0]].SubItems[4].Text && materialList[i].wllist != null)
                         {
-                            materialList[i].receiptAmount = Convert.ToDecimal(lblReceiptAmount.Text.Trim());
+                            materialList[i].receiptAmount = materialList[i].receiptAmount - Convert.ToDecimal(lvShow.Items[sic[0]].SubItems[2].Text);
                             for (int j = 0; j < materialList[i].wllist.Count; j++)
                             {
                                 // A child entry is matched only by location and quantity, so it
-                                // must agree with the row's text on both to be removed. The total
-                                // is lowered before this loop and then copied to the parent.
+                                // must agree with the row's text on both to be removed.
                                 if (materialList[i].wllist[j].wlCode == lvShow.Items[sic[0]].SubItems[1].Text
                                     && materialList[i].wllist[j].receiptAmount == Convert.ToDecimal(lvShow.Items[sic[0]].SubItems[2].Text))
                                 {

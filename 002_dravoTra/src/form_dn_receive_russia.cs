@@ -218,7 +218,8 @@ namespace dravoTra
             {
                 // Only the first selected row is used. Its amount is subtracted from the running
                 // total, e.g. 60 minus 20 gives 40.
-                lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[SelectedItems[0]].SubItems[2].Text)).ToString();
+                if (selectedMaterial.materialCode == lvShow.Items[SelectedItems[0]].SubItems[0].Text && selectedMaterial.poLine == lvShow.Items[SelectedItems[0]].SubItems[3].Text && selectedMaterial.poNo == lvShow.Items[SelectedItems[0]].SubItems[4].Text)
+                    lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[SelectedItems[0]].SubItems[2].Text)).ToString();
                 if (materialList.Count > 0)
                 {
                     for (int i = 0; i < materialList.Count; i++)
@@ -226,13 +227,13 @@ namespace dravoTra
                         if (materialList[i].materialCode == lvShow.Items[SelectedItems[0]].SubItems[0].Text && materialList[i].poLine == lvShow.Items[SelectedItems[0]].SubItems[3].Text &&
                             materialList[i].poNo == lvShow.Items[SelectedItems[0]].SubItems[4].Text && materialList[i].wllist!=null)
                         {
-                            materialList[i].receiptAmount = Convert.ToDecimal(lblReceiptAmount.Text.Trim());
+                            materialList[i].receiptAmount = materialList[i].receiptAmount - Convert.ToDecimal(lvShow.Items[SelectedItems[0]].SubItems[2].Text);
                             for (int j = 0; j < materialList[i].wllist.Count; j++)
                             {
-                                // A receipt entry is matched by location code and amount, because
-                                // the list row holds no other link to it.
+                                // A receipt entry is matched by location code, amount and container code.
                                 if (materialList[i].wllist[j].wlCode == lvShow.Items[SelectedItems[0]].SubItems[1].Text &&
-                                    materialList[i].wllist[j].receiptAmount == Convert.ToDecimal(lvShow.Items[SelectedItems[0]].SubItems[2].Text))
+                                    materialList[i].wllist[j].receiptAmount == Convert.ToDecimal(lvShow.Items[SelectedItems[0]].SubItems[2].Text) &&
+                                    materialList[i].wllist[j].palletCode == lvShow.Items[SelectedItems[0]].SubItems[6].Text)
                                 {
                                     materialList[i].wllist.Remove(materialList[i].wllist[j]);
                                 }

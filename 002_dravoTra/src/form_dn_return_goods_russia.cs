@@ -109,7 +109,7 @@ namespace dravoTra
             }
             else
             {
-                form_dn_return_goods_detail form = new form_dn_return_goods_detail(PONo);
+                form_dn_return_goods_detail form = new form_dn_return_goods_detail(this.txtPONo.Text);
                 form.ShowDialog();
             }
         }
@@ -118,24 +118,22 @@ namespace dravoTra
         private void btnConfirm_Click(object sender, EventArgs e)
         {
             this.btnConfirm.Enabled = false;
-            // Upload runs once per material line that passes, and each successful Upload clears
-            // and reloads the form.
+            // All rows are uploaded once, after every line has been confirmed; a No on any line
+            // uploads nothing. A successful Upload clears and reloads the form.
             foreach (DNReturnGoodsQueryModel wait in this.materialList)
             {
                 // A line whose received amount is non-zero and differs from its PO amount needs a
-                // Yes from the user. Any other line uploads straight away.
+                // Yes from the user.
                 if (!String.IsNullOrEmpty(wait.receiptAmount) && wait.receiptAmount != "0" && Convert.ToDecimal(wait.receiptAmount) != wait.poAmount.Value)
                 {
-                    if (MessageBox.Show(wait.materialCode + ":" + hashText["message6"].ToString(), hashText["message10"].ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+                    if (MessageBox.Show(wait.materialCode + ":" + hashText["message6"].ToString(), hashText["message10"].ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
                     {
-                        Upload();
+                        this.btnConfirm.Enabled = true;
+                        return;
                     }
                 }
-                else
-                {
-                    Upload();
-                }
             }
+            Upload();
             this.btnConfirm.Enabled = true;
         }
 
@@ -203,7 +201,7 @@ namespace dravoTra
                     // from one container across several adds can never exceed its available
                     // amount. For example, with 70 available and 50 already listed, adding 30 is
                     // refused.
-                    if (ad.SubItems[4].Text == scannedSnInfo.barcode)
+                    if (ad.SubItems[5].Text == scannedSnInfo.barcode)
                     {
                         nowScanAmount += Convert.ToDecimal(ad.SubItems[2].Text);
                     }
@@ -348,7 +346,6 @@ namespace dravoTra
                 {
                     Clear();
                     QueryOrder(false);
-                    BindData();
                 }
                 else
                 {

@@ -505,7 +505,8 @@ namespace dravoTra
             {
                 // Subtracting the removed row's amount keeps the total in step with the rows left,
                 // e.g. 14 - 4 = 10.
-                lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[selInd[0]].SubItems[2].Text)).ToString();
+                if (selectedMaterial.materialCode == lvShow.Items[selInd[0]].SubItems[0].Text && selectedMaterial.poLine == lvShow.Items[selInd[0]].SubItems[3].Text && selectedMaterial.poNo == lvShow.Items[selInd[0]].SubItems[4].Text)
+                    lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[selInd[0]].SubItems[2].Text)).ToString();
                 if (materialList.Count > 0)
                 {
                     for (int i = 0; i < materialList.Count; i++)
@@ -515,7 +516,7 @@ namespace dravoTra
                         && (materialList[i].poNo == lvShow.Items[selInd[0]].SubItems[4].Text)
                         && materialList[i].wllist != null)
                         {
-                            materialList[i].receiptAmount = Convert.ToDecimal(lblReceiptAmount.Text.Trim());
+                            materialList[i].receiptAmount = materialList[i].receiptAmount - Convert.ToDecimal(lvShow.Items[selInd[0]].SubItems[2].Text);
                             for (int j = 0; j < materialList[i].wllist.Count; j++)
                             {
                                 // The wllist entry is matched by location and amount, the two

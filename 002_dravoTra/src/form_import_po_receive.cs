@@ -196,7 +196,7 @@ namespace dravoTra
         }
         private void ShowLabelInfo(int amount)
         {
-            // Only these two language names update the label; for any other, the designer text
+            // Chinese, English and Russian update the label; for any other, the designer text
             // stays.
             if (language== "ChineseSimplified") { 
             lblInfo.Text = "WPM总共有 " + amount.ToString() + " 个容器";
@@ -204,6 +204,10 @@ namespace dravoTra
             if (language== "English")
             {
                 lblInfo.Text = "There are total " + amount.ToString() + " containers in WMP";
+            }
+            if (language == "Russian")
+            {
+                lblInfo.Text = "Всего в WPM " + amount.ToString() + " контейнеров";
             }
         }
 

@@ -339,16 +339,16 @@ namespace dravoTra
                         if (prdorderList[j].materialCode == (lvShow.Items[(int)indexs[0]].SubItems[0].Text))
                         {
                             selectedPrdorder = prdorderList[j];
+                            //获取快箱工位信息                
+                            GetLocations();
                             if (prdorderList[j].wlList != null && prdorderList[j].wlList.Count > 0)
                             {
                                 foreach (ChildPrdorderModel cm in prdorderList[j].wlList)
                                 {
                                     ListViewItem item1 = new ListViewItem(cm.wlCode.ToString());
                                     item1.SubItems.Add(cm.qty.ToString());
-                                    // locationList still holds the boxes loaded for the previously
-                                    // selected material here, because GetLocations runs only after
-                                    // this loop. A box that is not found gets no send station
-                                    // cell.
+                                    // locationList holds this material's boxes, loaded just above,
+                                    // so each rebuilt row gets its send station cell.
                                     foreach (MdLocationModel md in locationList)
                                     {
                                         if (md.locationCode == cm.wlCode.ToString())
@@ -362,9 +362,6 @@ namespace dravoTra
                             }
                         }
                     }
-
-                    //获取快箱工位信息                
-                    GetLocations();
                 }
             }
             catch (Exception msg)

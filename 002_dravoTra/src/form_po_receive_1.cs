@@ -186,6 +186,7 @@ namespace dravoTra
                 else
                 {
                     MessageBox.Show(md.msg == null ? "" : md.msg);
+                    materialList.Clear();
                 }
                 // The screen moves on right after every lookup, so a successful scan needs no
                 // extra Next press.

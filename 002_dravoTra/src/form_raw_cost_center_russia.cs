@@ -77,9 +77,10 @@ namespace dravoTra
                 // Changing material drops the pending confirmation lines built for the previous
                 // one.
                 selectedOdsProOrderOutList.Clear();
+                this.lvShow.Items.Clear();
                 this.txtMatDesc.Text = selectedOdsProOrderOut.productDescZh;
                 this.txtOriginWl.Text = selectedOdsProOrderOut.originWl;
-                this.txtCostCenter.Text = selectedOdsProOrderOut.aimWl;
+                this.txtCostCenter.Text = selectedOdsProOrderOut.costCenter;
                 this.txtRequest.Text = selectedOdsProOrderOut.qty.ToString();
                 // The running total starts from actualQty reported by the server, not from zero.
                 this.txtTotal.Text = selectedOdsProOrderOut.actualQty.ToString();

@@ -113,9 +113,10 @@ namespace dravoTra
                 // Combo items are added in the same order as odsProOrderOutList, so the selected
                 // index points at the matching order line.
                 this.selectedOdsProOrderOut = odsProOrderOutList[this.cbxMatCode.SelectedIndex];
-                // Rows built for another material line are dropped from the submit list, and the
-                // total is reset from actualQty below.
+                // Rows built for another material line are dropped from the submit list and the
+                // list view, and the total is reset from actualQty below.
                 this.selectedOdsProOrderOutList.Clear();
+                lvShow.Items.Clear();
 
                 this.txtMatDesc.Text = this.selectedOdsProOrderOut.productDescZh;
                 this.txtOriginWl.Text = this.selectedOdsProOrderOut.originWl;
@@ -252,6 +253,8 @@ namespace dravoTra
 
                 // The body is the list built by the add button, one entry per listed row with its
                 // own qty and barcode.
+                foreach (OdsProOrderOutModel row in selectedOdsProOrderOutList)
+                    row.fileNo = this.txtFileNo.Text.Trim();
                 string str = JsonConvert.SerializeObject(selectedOdsProOrderOutList);
 
                 string rsl = "";

@@ -66,10 +66,9 @@ namespace dravoTra
         {
             if (!string.IsNullOrEmpty(cbxMaterialDesc.Text.Trim()))
             {
-                // The combo index is used directly as an index into returnMatDataItems, so the
-                // combo must hold the items in the same order as that list. The materialCode
-                // comparison below leaves the detail fields untouched when the two disagree.
-                selectedReturnMatDataItem = returnMatDataItems[cbxMaterialDesc.SelectedIndex];
+                // The item is found by the code shown, since the txtQueryMAT filter rebuilds the
+                // combo with only some of returnMatDataItems.
+                selectedReturnMatDataItem = returnMatDataItems.Find(m => m.materialCode == cbxMaterialDesc.Text);
                 if (selectedReturnMatDataItem.materialCode == cbxMaterialDesc.Text)
                 {
                     txtSendSpot.Text = selectedReturnMatDataItem.sendSpot.ToString();

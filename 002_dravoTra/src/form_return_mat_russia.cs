@@ -462,11 +462,11 @@ namespace dravoTra
         {
             if (!string.IsNullOrEmpty(cbxMaterialDesc.Text.Trim()))
             {
-                // Assumes the combo box items are in the same order as returnMatDataItems, so a
-                // combo index is also a list index.
-                selectedReturnMatDataItem = returnMatDataItems[cbxMaterialDesc.SelectedIndex];
-                // The detail fields are filled only when the item at that index has the code shown
-                // in the combo box.
+                // The item is found by the code shown, since the txtQueryMAT filter rebuilds the
+                // combo box with only some of returnMatDataItems.
+                selectedReturnMatDataItem = returnMatDataItems.Find(m => m.materialCode == cbxMaterialDesc.Text);
+                // The detail fields are filled only when an item has the code shown in the combo
+                // box.
                 if (selectedReturnMatDataItem.materialCode == cbxMaterialDesc.Text)
                 {
                     txtSendSpot.Text = selectedReturnMatDataItem.sendSpot.ToString();
@@ -763,15 +763,6 @@ namespace dravoTra
                 return;
             }
 
-            // The rows already added plus the new quantity must not exceed the returnable amount.
-            // With an amount of 10, rows totalling 7 and a new entry of 4, the sum is 11, so the
-            // row is refused.
-            if ((Convert.ToDecimal(txtTotalAmount.Text) + Convert.ToDecimal(txtNowAmount.Text)) > selectedReturnMatDataItem.amount.Value)
-            {
-                System.Windows.Forms.MessageBox.Show(hashText["message1"].ToString());
-                return;
-            }
-           
             if (!DataValidate.IsDecimalSign(txtNowAmount.Text.Trim()))
             {
                 System.Windows.Forms.MessageBox.Show(hashText["message3"].ToString());
@@ -781,6 +772,15 @@ namespace dravoTra
             if (Convert.ToDecimal(txtNowAmount.Text.Trim()) <= 0)
             {
                 System.Windows.Forms.MessageBox.Show(hashText["message4"].ToString());
+                return;
+            }
+
+            // The rows already added plus the new quantity must not exceed the returnable amount.
+            // With an amount of 10, rows totalling 7 and a new entry of 4, the sum is 11, so the
+            // row is refused.
+            if ((Convert.ToDecimal(txtTotalAmount.Text) + Convert.ToDecimal(txtNowAmount.Text)) > selectedReturnMatDataItem.amount.Value)
+            {
+                System.Windows.Forms.MessageBox.Show(hashText["message1"].ToString());
                 return;
             }
 

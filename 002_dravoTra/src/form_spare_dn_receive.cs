@@ -193,7 +193,8 @@ namespace dravoTra
             {
                 // The quantity of the first selected row is taken back off the running total. For
                 // example, 10 minus a deleted 6 leaves 4.
-                lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[collection[0]].SubItems[2].Text)).ToString();
+                if (selectedMaterial.materialCode == lvShow.Items[collection[0]].SubItems[0].Text && selectedMaterial.poLine == lvShow.Items[collection[0]].SubItems[3].Text && selectedMaterial.poNo == lvShow.Items[collection[0]].SubItems[4].Text)
+                    lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(lvShow.Items[collection[0]].SubItems[2].Text)).ToString();
 
                 if (materialList.Count > 0)
                 {
@@ -201,7 +202,7 @@ namespace dravoTra
                     {
                         if (materialList[i].materialCode == lvShow.Items[collection[0]].SubItems[0].Text && materialList[i].poLine == lvShow.Items[collection[0]].SubItems[3].Text && materialList[i].poNo == lvShow.Items[collection[0]].SubItems[4].Text && materialList[i].wllist != null)
                         {
-                            materialList[i].receiptAmount = Convert.ToDecimal(lblReceiptAmount.Text.Trim());
+                            materialList[i].receiptAmount = materialList[i].receiptAmount - Convert.ToDecimal(lvShow.Items[collection[0]].SubItems[2].Text);
                             for (int k = 0; k < materialList[i].wllist.Count; k++)
                             {
                                 // An entry is matched on location and quantity together, because

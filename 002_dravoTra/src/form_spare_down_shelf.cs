@@ -448,6 +448,7 @@ namespace dravoTra
             this.btnReturn.Size = new System.Drawing.Size(80, 30);
             this.btnReturn.TabIndex = 655;
             this.btnReturn.Text = "返回";
+            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // btnScan
             // 

@@ -30,6 +30,7 @@ namespace dravoTra
         private Label lblOutAmount;
         private Button btnDetail;
         private Button btnReturn;
+        private Button btnBackScan;
         private TextBox txtRowItem;
         private Label lblRowItem;
         private Button btnQuery;
@@ -55,6 +56,7 @@ namespace dravoTra
             this.lblOutAmount = new System.Windows.Forms.Label();
             this.btnDetail = new System.Windows.Forms.Button();
             this.btnReturn = new System.Windows.Forms.Button();
+            this.btnBackScan = new System.Windows.Forms.Button();
             this.txtRowItem = new System.Windows.Forms.TextBox();
             this.lblRowItem = new System.Windows.Forms.Label();
             this.btnQuery = new System.Windows.Forms.Button();
@@ -195,6 +197,15 @@ namespace dravoTra
             this.btnReturn.Text = "返回";
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
+            // btnBackScan
+            // 
+            this.btnBackScan.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnBackScan.Location = new System.Drawing.Point(101, 250);
+            this.btnBackScan.Name = "btnBackScan";
+            this.btnBackScan.Size = new System.Drawing.Size(38, 30);
+            this.btnBackScan.Text = "退扫";
+            this.btnBackScan.Click += new System.EventHandler(this.btnBackScan_Click);
+            // 
             // txtRowItem
             // 
             this.txtRowItem.BackColor = System.Drawing.SystemColors.Info;
@@ -272,6 +283,7 @@ namespace dravoTra
             this.Controls.Add(this.lblRowItem);
             this.Controls.Add(this.btnDetail);
             this.Controls.Add(this.btnReturn);
+            this.Controls.Add(this.btnBackScan);
             this.Controls.Add(this.txtOutAmount);
             this.Controls.Add(this.lblOutAmount);
             this.Controls.Add(this.txtOrderAmount);

@@ -332,9 +332,9 @@ namespace dravoTra
         {
             if (!String.IsNullOrEmpty(cbxLocationCode.Text.Trim()))
             {
-                // The combo index is used as a position in locationList. The empty-text check
+                // The selected item's code is looked up in locationList. The empty-text check
                 // avoids the lookup when nothing is selected.
-                selectedLocation = locationList[cbxLocationCode.SelectedIndex];
+                selectedLocation = locationList.Find(l => l.locationCode == ((Property)cbxLocationCode.SelectedItem).Code);
             }
 
             this.lblQueryLoc.Visible = false;

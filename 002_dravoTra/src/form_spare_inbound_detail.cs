@@ -239,9 +239,8 @@ namespace dravoTra
                 {
                     for (int i = 0; i < dto.data.Count; i++)
                     {
-                        // The first column always shows the order number passed to the
-                        // constructor, whatever is typed in the field.
-                        ListViewItem lt = new ListViewItem(this.prdOrder);
+                        // The first column shows the order number of each record.
+                        ListViewItem lt = new ListViewItem(dto.data[i].prdOrder);
                         lt.SubItems.Add(dto.data[i].materialCode == null ? "" : (dto.data[i].materialCode).ToString());
                         lt.SubItems.Add(dto.data[i].materialDesc == null ? "" : (dto.data[i].materialDesc).ToString());
                         lt.SubItems.Add(dto.data[i].userDefined1 == null ? "" : (dto.data[i].userDefined1).ToString());

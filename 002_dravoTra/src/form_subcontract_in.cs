@@ -384,7 +384,7 @@ namespace dravoTra
             // gives 110 > 100, so the user is asked before the line is added.
             if (Convert.ToDecimal(lblReceiptAmount.Text) + Convert.ToDecimal(txtAmount.Text) > Convert.ToDecimal(lblRequestAmount.Text))//超委外数入库
             {
-                if (MessageBox.Show(hashText["message5"].ToString(), hashText["message10"].ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.OK)
+                if (MessageBox.Show(hashText["message5"].ToString(), hashText["message10"].ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
                 {
                     return;
                 }
@@ -419,7 +419,7 @@ namespace dravoTra
                 //本次入库
                 lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) + Convert.ToDecimal(txtAmount.Text.Trim())).ToString();
                 //历史入库
-                selectedMaterial.poAmount = selectedMaterial.poAmount + Convert.ToDecimal(txtAmount.Text.Trim());
+                selectedMaterial.receiptAmount = (selectedMaterial.receiptAmount ?? 0) + Convert.ToDecimal(txtAmount.Text.Trim());
                 // One receipt entry per added row, holding the entered quantity as text exactly as
                 // shown in the list.
                 SubcontractOutModel sin = new SubcontractOutModel();
@@ -468,7 +468,7 @@ namespace dravoTra
                 {
                     if (m.materialCode == lvShow.Items[c[0]].SubItems[0].Text)
                     {
-                        m.outAmount = m.outAmount - Convert.ToDecimal(lvShow.Items[c[0]].SubItems[2].Text);
+                        m.receiptAmount = m.receiptAmount - Convert.ToDecimal(lvShow.Items[c[0]].SubItems[2].Text);
                     }
                 }
                 // Each entry in subcontractIn is added together with its list row in btnAdd_Click,
@@ -726,7 +726,7 @@ namespace dravoTra
                 return;
             }
             // The detail form is modal and receives only the trimmed PO number.
-            form_subcontract_in_detail form = new form_subcontract_in_detail(txtPONo.Text.Trim());
+            form_dn_receive_detail form = new form_dn_receive_detail(txtPONo.Text.Trim());
             form.ShowDialog();
         }
 

@@ -182,14 +182,15 @@ namespace dravoTra
             {
                 // The label total is reduced by the removed line's quantity before anything else.
                 // Only the first selected line is handled, even if several are selected.
-                this.lblReceiptAmount.Text = (Convert.ToDecimal(this.lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(this.lvShow.Items[listView[0]].SubItems[2].Text)).ToString();
+                if (selectedMaterial.materialCode == this.lvShow.Items[listView[0]].SubItems[0].Text && selectedMaterial.poLine == this.lvShow.Items[listView[0]].SubItems[3].Text && selectedMaterial.poNo == this.lvShow.Items[listView[0]].SubItems[4].Text)
+                    this.lblReceiptAmount.Text = (Convert.ToDecimal(this.lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(this.lvShow.Items[listView[0]].SubItems[2].Text)).ToString();
                 if (materialList.Count>0)
                 {
                     for (int i = 0; i < materialList.Count; i++)
                     {
                         if (materialList[i].materialCode == this.lvShow.Items[listView[0]].SubItems[0].Text&&materialList[i].poLine==this.lvShow.Items[listView[0]].SubItems[3].Text&&materialList[i].poNo==this.lvShow.Items[listView[0]].SubItems[4].Text&&materialList[i].wllist!=null)
                         {
-                            materialList[i].receiptAmount = Convert.ToDecimal(this.lblReceiptAmount.Text.Trim());
+                            materialList[i].receiptAmount = materialList[i].receiptAmount - Convert.ToDecimal(this.lvShow.Items[listView[0]].SubItems[2].Text);
                             for (int j = 0; j < materialList[i].wllist.Count; j++)
                             {
                                 // The location entry is matched by wlCode plus the exact amount,
@@ -463,7 +464,7 @@ namespace dravoTra
                 MessageBox.Show(this.hashText["message6"].ToString());
                 return;
             }
-            form_subcontract_in_detail form_Subcontract_In_Detail = new form_subcontract_in_detail(this.txtDNNo.Text.Trim());
+            form_dn_receive_detail form_Subcontract_In_Detail = new form_dn_receive_detail(this.txtDNNo.Text.Trim());
             form_Subcontract_In_Detail.ShowDialog();
         }
 

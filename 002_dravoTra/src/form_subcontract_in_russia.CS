@@ -222,17 +222,18 @@ namespace dravoTra
             {
                 return;
             }
-            lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(this.lvShow.Items[indices[0]].SubItems[2].Text)).ToString();
+            if (selectedMaterial.materialCode == this.lvShow.Items[indices[0]].SubItems[0].Text && selectedMaterial.poLine == this.lvShow.Items[indices[0]].SubItems[3].Text && selectedMaterial.poNo == this.lvShow.Items[indices[0]].SubItems[4].Text)
+                lblReceiptAmount.Text = (Convert.ToDecimal(lblReceiptAmount.Text.Trim()) - Convert.ToDecimal(this.lvShow.Items[indices[0]].SubItems[2].Text)).ToString();
             if (materialList.Count > 0)
             {
                 for (int i = 0; i < materialList.Count; i++)
                 {
                     if (materialList[i].materialCode == this.lvShow.Items[indices[0]].SubItems[0].Text && materialList[i].poLine == this.lvShow.Items[indices[0]].SubItems[3].Text && materialList[i].poNo == this.lvShow.Items[indices[0]].SubItems[4].Text && materialList[i].wllist != null)
                     {
-                        materialList[i].receiptAmount = Convert.ToDecimal(lblReceiptAmount.Text.Trim());
+                        materialList[i].receiptAmount = materialList[i].receiptAmount - Convert.ToDecimal(this.lvShow.Items[indices[0]].SubItems[2].Text);
                         for (int j = 0; j < materialList[i].wllist.Count; j++)
                         {
-                            if (materialList[i].wllist[j].wlCode == this.lvShow.Items[indices[0]].SubItems[1].Text && materialList[i].wllist[j].receiptAmount == Convert.ToDecimal(this.lvShow.Items[indices[0]].SubItems[2].Text))
+                            if (materialList[i].wllist[j].wlCode == this.lvShow.Items[indices[0]].SubItems[1].Text && materialList[i].wllist[j].receiptAmount == Convert.ToDecimal(this.lvShow.Items[indices[0]].SubItems[2].Text) && materialList[i].wllist[j].palletCode == this.lvShow.Items[indices[0]].SubItems[6].Text)
                             {
                                 materialList[i].wllist.Remove(materialList[i].wllist[j]);
                             }
@@ -348,7 +349,7 @@ namespace dravoTra
                     //判断当前物料接收数量是否等于需求数量
                     if (model.wllist != null && model.receiptAmount != model.requestAmount)
                     {
-                        MessageBox.Show(this.selectedMaterial.materialCode + hashText["message5"].ToString());
+                        MessageBox.Show(model.materialCode + hashText["message5"].ToString());
                         return;
                     }
                 }
@@ -419,7 +420,7 @@ namespace dravoTra
                 MessageBox.Show(hashText["message6"].ToString());
                 return;
             }
-            form_subcontract_in_detail pre_In_Detail = new form_subcontract_in_detail(txtDNNo.Text.Trim());
+            form_dn_receive_detail pre_In_Detail = new form_dn_receive_detail(txtDNNo.Text.Trim());
             pre_In_Detail.ShowDialog();
         }
 

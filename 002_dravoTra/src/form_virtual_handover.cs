@@ -634,12 +634,12 @@ namespace dravoTra
                 // Checking a row sets its current amount to demand minus picked, e.g. 10 - 4 = 6.
                 // Unchecking resets it to 0. Columns 2 and 3 must hold decimal text.
                 lvShow.Items[e.Index].SubItems[1].Text = (Convert.ToDecimal(lvShow.Items[e.Index].SubItems[2].Text) - Convert.ToDecimal(lvShow.Items[e.Index].SubItems[3].Text)).ToString();
-                selectedPrdorder.hvAmount = Convert.ToDecimal((Convert.ToDecimal(lvShow.Items[e.Index].SubItems[2].Text) - Convert.ToDecimal(lvShow.Items[e.Index].SubItems[3].Text)).ToString());
+                prdorderList[e.Index].hvAmount = Convert.ToDecimal((Convert.ToDecimal(lvShow.Items[e.Index].SubItems[2].Text) - Convert.ToDecimal(lvShow.Items[e.Index].SubItems[3].Text)).ToString());
             }
             else
             {
                 lvShow.Items[e.Index].SubItems[1].Text = "0";
-                selectedPrdorder.hvAmount = 0;
+                prdorderList[e.Index].hvAmount = 0;
             }
         }
     }

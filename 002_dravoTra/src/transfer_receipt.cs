@@ -177,10 +177,12 @@ namespace dravoTra
                         p.Desc = m.materialDesc;
                         cbxMaterialCode.Items.Add(p);
                     }
-                    // Selecting index 0 fills the detail boxes through SelectedIndexChanged. If
-                    // the server returns code "1" with an empty list, this throws and the catch
-                    // shows the generic error.
-                    cbxMaterialCode.SelectedIndex = 0;
+                    // Selecting index 0 fills the detail boxes through SelectedIndexChanged; an
+                    // order with no line left to receive stays empty.
+                    if (cbxMaterialCode.Items.Count > 0)
+                    {
+                        cbxMaterialCode.SelectedIndex = 0;
+                    }
                 }
                 else
                 {

@@ -31,6 +31,7 @@ namespace dravoTra.Tests
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             File.WriteAllText("wmsConfig.xml", File.ReadAllText("wmsConfig.xml.orig").Replace("<Port>8090</Port>", "<Port>" + Port + "</Port>"));
+            File.Copy("setup.xml.orig", "setup.xml", true);
             Server = new Server("seed.json");
             Server.Start(Port);
             GlobalParams._Url = "http://127.0.0.1:" + Port + "/wmspda/";
@@ -54,28 +55,48 @@ namespace dravoTra.Tests
         }
 
         /// <summary>
-        /// Runs act; each message box it opens is recorded and closed, each other form that opens is
-        /// handed to onForm. Returns the texts of the message boxes.
+        /// Runs act; each message box it opens is recorded and closed, each other modal form that
+        /// opens is handed to onForm (posted, so that the dialogs it opens are answered too).
+        /// Returns the texts of the message boxes. When runs nest (a Run inside onForm), the innermost
+        /// one answers.
         /// </summary>
-        public static List<string> Run(Action act, Action<Form> onForm = null)
+        public static List<string> Run(Action act, Action<Form> onForm = null, Action<Form> onMessage = null)
         {
             List<string> messages = new List<string>();
+            List<string> outer = active;
+            active = messages;
+            Exception failure = null;
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
+                if (active != messages)
+                    return;
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!form.Visible || !seen.Add(form))
+                    if (!form.Visible || !form.Modal || !seen.Add(form))
                         continue;
                     if (form.GetType().Name == "MessageBoxForm")
                     {
                         messages.Add(MessageText(form));
+                        if (onMessage != null)
+                            onMessage(form);
                         form.Close();
                     }
                     else if (onForm != null)
-                        onForm(form);
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try
+                            {
+                                onForm(form);
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = failure ?? ex;
+                                form.Close();
+                            }
+                        });
                 }
             };
             timer.Start();
@@ -88,11 +109,16 @@ namespace dravoTra.Tests
             finally
             {
                 timer.Dispose();
+                active = outer;
             }
+            if (failure != null)
+                throw new Exception("in a dialog: " + failure.Message, failure);
             return messages;
         }
 
-        private static string MessageText(Form box)
+        private static List<string> active;
+
+        public static string MessageText(Form box)
         {
             for (Type t = box.GetType(); t != typeof(Form); t = t.BaseType)
             {

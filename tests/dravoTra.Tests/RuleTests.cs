@@ -44,9 +44,11 @@ namespace dravoTra.Tests
 
                 languages.MultiLanguage.SetDefaultLanguage("English");
                 Assert.Equal("English", languages.MultiLanguage.GetDefaultLanguage());
-                Form_Login login = new Form_Login();
-                languages.MultiLanguage.LoadLanguage(login);
-                Assert.Equal("Login", Harness.Get<Button>(login, "btnLogin").Text);
+                using (Form_Login login = new Form_Login())
+                {
+                    languages.MultiLanguage.LoadLanguage(login);
+                    Assert.Equal("Login", Harness.Get<Button>(login, "btnLogin").Text);
+                }
             }
         }
     }

@@ -151,6 +151,16 @@ namespace dravoTra.inbound
                 case "/pages/product/sfg/sfgInward/index": return new form_SFG_inward();
                 case "/pages/product/sfg/sfgOutbound/index": return new form_SFG_outbound();
                 case "/pages/product/sfg/sfgSo/index": return new form_SFG_SO();
+                case "/pages/raw/handover/pickUpQuery/index": return new form_pick_up_query();
+                case "/pages/raw/handover/appendMatQuery/index": return new form_append_mat_query();
+                case "/pages/raw/handover/RUS-appendMat/index": return new form_append_mat_russia();
+                case "/pages/product/inWarehouse/fgTransfer/index": return new form_FG_Transfer();
+                case "/pages/raw/handover/fictitiousAppendMat/index": return new fictitious_append_mat();
+                case "/pages/product/inWarehouse/fgCostCenter/index": return new form_FG_Cost_Center();
+                case "/pages/raw/ingoods/poReceive/index": return new form_po_receive_1();
+                case "/pages/raw/subcontract/subcontractIn/index": return new form_subcontract_in();
+                case "/pages/raw/subcontract/subcontractInNew/index": return new form_subcontract_in_new();
+                case "/pages/raw/subcontract/RUS-subcontractInNew/index": return new form_subcontract_in_russia();
                 default: return null;
             }
         }
