@@ -43,6 +43,10 @@ namespace WmsServer
                 (string)c["barcode"] == r["barcode"] && (string)c["factoryCode"] == r["factoryCode"]);
             if (sn == null)
                 return Fail("条码不存在：" + r["barcode"]);
+            // A container already handed over from the SFG line (fg/confirmMove/russia, orderType "5")
+            // answers "2", on which the SFG handover screen offers to withdraw it.
+            if (Table("fgMoves").Any(m => (string)m["barCode"] == r["barcode"] && (string)m["orderType"] == "5"))
+                return new { code = "2", msg = "条码已交接：" + r["barcode"] };
             if (r["productCode"] != "" && (string)sn["productCode"] != r["productCode"])
                 return Fail("条码物料不符：" + sn["productCode"]);
             if (r["locCode"] != "" && (string)sn["locCode"] != r["locCode"])
