@@ -77,6 +77,7 @@ namespace dravoTra.Tests
                 {
                     if (!form.Visible || !form.Modal || !seen.Add(form))
                         continue;
+                    dialogs.Add(form);
                     if (form.GetType().Name == "MessageBoxForm")
                     {
                         messages.Add(MessageText(form));
@@ -118,6 +119,9 @@ namespace dravoTra.Tests
 
         private static List<string> active;
 
+        /// <summary>The dialogs of this test, disposed at its end (a dialog's finalizer crashes Mono at exit).</summary>
+        private static readonly List<Form> dialogs = new List<Form>();
+
         public static string MessageText(Form box)
         {
             for (Type t = box.GetType(); t != typeof(Form); t = t.BaseType)
@@ -146,8 +150,9 @@ namespace dravoTra.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Concat(dialogs).ToList())
                 form.Dispose();
+            dialogs.Clear();
             Server.Stop();
         }
     }

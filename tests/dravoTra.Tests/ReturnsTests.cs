@@ -233,12 +233,13 @@ namespace dravoTra.Tests
                 {
                     form.Show();
                     Type(form, "txtOrderNo", "SPO-RT-01", "txtOrderNo_KeyUp");
+                    Type(form, "txtBarcode", "", "txtBarcode_KeyUp");
                     Type(form, "txtBarcode", "SPB-0001", "txtBarcode_KeyUp");
                     Type(form, "txtBarcode", "SPB-0004", "txtBarcode_KeyUp");
                     Assert.Equal("1", Harness.Get<TextBox>(form, "txtActualQty").Text);
                     Harness.Get<Button>(form, "btnReturn").PerformClick();
                 });
-                Assert.Equal(new[] { "下架失败,条码不在货架上：SPB-0001" }, messages);
+                Assert.Equal(new[] { "条码不能为空", "下架失败,条码不在货架上：SPB-0001" }, messages);
                 Assert.Equal("SP09", (string)Row(h, "spareShelfBarcodes", "barcode", "SPB-0004")["locCode"]);
                 Assert.True(form.IsDisposed);
             }
