@@ -16,7 +16,7 @@ namespace dravoTra.Tests
     {
         private static readonly KeyEventArgs Enter = new KeyEventArgs(Keys.Enter);
 
-        /// <summary>Like Harness.Run, but each message box is answered with answer instead of closed.</summary>
+        /// <summary>Like Harness.Run, but each message box is answered with answer instead of closed; its dialogs are disposed at the end.</summary>
         private static List<string> Run(DialogResult answer, Action act, Action<Form> onForm = null)
         {
             List<string> messages = new List<string>();
@@ -45,16 +45,17 @@ namespace dravoTra.Tests
             finally
             {
                 timer.Dispose();
+                foreach (Form dialog in seen.Where(f => f.Modal))
+                    dialog.Dispose();
             }
             return messages;
         }
 
-        private static string Type(Form form, string box, string text, string handler = null)
+        private static void Type(Form form, string box, string text, string handler = null)
         {
             Harness.Get<Control>(form, box).Text = text;
             if (handler != null)
                 Harness.Fire(form, handler, Enter);
-            return Harness.Get<Control>(form, box).Text;
         }
 
         private static string Text(Form form, string box)
@@ -72,7 +73,7 @@ namespace dravoTra.Tests
             return h.Server.Find(table, "barcode", barcode);
         }
 
-        /// <summary>The rows of the list a detail dialog shows, as "barcode|location" (columns by name).</summary>
+        /// <summary>The rows of the list a detail dialog shows, as "barcode|location" (columns by index).</summary>
         private static List<string> Rows(Form form, int barcode, int loc)
         {
             return Harness.Get<ListView>(form, "lvShow").Items.Cast<ListViewItem>().Select(i => i.SubItems[barcode].Text + "|" + i.SubItems[loc].Text).ToList();
@@ -116,7 +117,7 @@ namespace dravoTra.Tests
                 Assert.Equal("in", (string)Row(h, "fgUnits", "FG1000001DL000000001")["status"]);
 
                 List<string> rows = null;
-                Run(DialogResult.OK, () => form.GetType().GetMethod("btnDetail_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null }),
+                Run(DialogResult.OK, () => Harness.Get<Button>(form, "btnDetail").PerformClick(),
                     detail => { rows = Rows(detail, 5, 6); detail.Close(); });
                 Assert.Equal(new[] { "FG1000001DL000000002|FG-01-01" }, rows);
 
@@ -139,12 +140,12 @@ namespace dravoTra.Tests
                 {
                     form.Show();
                     Type(form, "txtDNNo", "DN002", "txtDNNo_KeyUp");
-                    foreach (string unit in new[] { "FG1000001DL000000003", "FG1000001DL000000003", "FG1000001DL000000004" })
+                    foreach (string unit in new[] { "", "FG1000001DL000000003", "FG1000001DL000000003", "FG1000001DL000000004" })
                         Type(form, "txtBarcode", unit, "txtBarcode_KeyUp");
                     Assert.Equal("2", Text(form, "txtOutAmount"));
                     Harness.Get<Button>(form, "btnBackScan").PerformClick();
                 }, BackScan("FG1000001DL000000003", counts));
-                Assert.Equal(new[] { "操作失败，条码已扫描：FG1000001DL000000003" }, messages);
+                Assert.Equal(new[] { "请扫描条码/SN码", "操作失败，条码已扫描：FG1000001DL000000003" }, messages);
                 Assert.Equal(new[] { "2/0", "2/1" }, counts);
                 Assert.Equal("in", (string)Row(h, "fgUnits", "FG1000001DL000000003")["status"]);
 
