@@ -28,6 +28,34 @@ namespace WmsServer
         }
     }
 
+    /// <summary>Writes a whole decimal as an integer (25, not 25.0), as a server's numbers come.</summary>
+    public class WholeDecimalConverter : JsonConverter
+    {
+        public override bool CanConvert(Type objectType)
+        {
+            return objectType == typeof(decimal);
+        }
+
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+        {
+            decimal d = (decimal)value;
+            if (d == decimal.Truncate(d))
+                writer.WriteValue((long)d);
+            else
+                writer.WriteValue(d);
+        }
+
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override bool CanRead
+        {
+            get { return false; }
+        }
+    }
+
     /// <summary>
     /// One call: the JSON or form body, and the query string.
     /// </summary>
@@ -127,7 +155,7 @@ namespace WmsServer
                     result = new { code = "999", msg = ex.InnerException.Message };
                 }
             }
-            string reply = result as string ?? JsonConvert.SerializeObject(result);
+            string reply = result as string ?? JsonConvert.SerializeObject(result, new WholeDecimalConverter());
             byte[] data = Encoding.UTF8.GetBytes(reply);
             context.Response.ContentType = result is string ? "text/xml; charset=utf-8" : "application/json; charset=utf-8";
             context.Response.ContentLength64 = data.Length;

@@ -73,7 +73,7 @@ namespace dravoTra.Tests
                 Assert.Equal(50m, h.Server.Stock("1100", "L-01-01", "AM-8001"));
                 Assert.Equal(10m, (decimal)Row(h, "S80001")["totalFillAmount"]);
                 Assert.Equal(JTokenType.Null, Row(h, "S80001")["lockedBy"].Type);
-                Assert.Equal("AM-8001|20|10.0|10.0|S1", string.Join("|", detail.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(5).Select(s => s.Text)));
+                Assert.Equal("AM-8001|20|10|10|S1", string.Join("|", detail.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(5).Select(s => s.Text)));
             }
         }
 
