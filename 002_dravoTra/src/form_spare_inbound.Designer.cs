@@ -298,6 +298,7 @@ namespace dravoTra
             this.btnReturn.Size = new System.Drawing.Size(60, 25);
             this.btnReturn.TabIndex = 633;
             this.btnReturn.Text = "返回";
+            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // txtMaterialCode
             // 

@@ -391,5 +391,10 @@ namespace dravoTra
             this.lblQueryLoc.Visible = false;
             this.txtQueryLoc.Visible = false;
         }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -414,7 +414,7 @@ namespace dravoTra.Tests
         }
 
         [Fact]
-        public void Spare_inbound_puts_the_order_into_the_filtered_location_and_the_detail_follows_the_query()
+        public void Spare_inbound_puts_the_order_into_the_filtered_location_the_detail_follows_the_query_and_returns()
         {
             using (Harness h = new Harness())
             {
@@ -449,6 +449,8 @@ namespace dravoTra.Tests
                     d.Close();
                 });
                 Assert.Equal(new[] { "100010002" }, orders);
+                Harness.Run(() => Click(f, "btnReturn"));
+                Assert.True(f.IsDisposed);
             }
         }
     }
