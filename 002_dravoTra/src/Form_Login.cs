@@ -425,15 +425,28 @@ namespace dravoTra
                     //获取网站上的版本信息
                     HttpWebRequest httprequest = (HttpWebRequest)HttpWebRequest.Create(currentUrl + "/setup.xml");
                     HttpWebResponse httpwrp = (HttpWebResponse)httprequest.GetResponse();
-
-                    //保存文件
-                    BinaryReader bdr = new BinaryReader(httpwrp.GetResponseStream());
-                    long l = httpwrp.ContentLength;
-                    byte[] content = bdr.ReadBytes((int)l);
-                    FileStream fs = new FileStream(CurrentPath + "/temp/setup.xml", FileMode.Create);
-                    BinaryWriter _w = new BinaryWriter(fs);
-                    _w.Write(content, 0, (int)l);
-                    _w.Close();
+                    try
+                    {
+                        //保存文件
+                        BinaryReader bdr = new BinaryReader(httpwrp.GetResponseStream());
+                        long l = httpwrp.ContentLength;
+                        byte[] content = bdr.ReadBytes((int)l);
+                        bdr.Close();
+                        FileStream fs = new FileStream(CurrentPath + "/temp/setup.xml", FileMode.Create);
+                        BinaryWriter _w = new BinaryWriter(fs);
+                        try
+                        {
+                            _w.Write(content, 0, (int)l);
+                        }
+                        finally
+                        {
+                            _w.Close();
+                        }
+                    }
+                    finally
+                    {
+                        httpwrp.Close();
+                    }
 
                    xmlDocSetup.Load(CurrentPath + "/temp/setup.xml");
 
@@ -452,7 +465,7 @@ namespace dravoTra
                                 p.Kill();
                             }
                         }
-                        if (language == "English")
+                        if (language == "English" || language == "Russian")
                         {
                             if (MessageBox.Show("A new version is detected. Do you want to update the program?", "Message", MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                             {
