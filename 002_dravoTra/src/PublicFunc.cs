@@ -43,7 +43,7 @@ namespace dravoTra
             try  //读取ip
             {
                 XmlDocument xmldoc = new XmlDocument();
-                xmldoc.Load(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "ip\\ip.xml");
+                xmldoc.Load(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\ip\\ip.xml");
               
                 XmlElement root = xmldoc.DocumentElement;
                 XmlNodeList nodelist = root.GetElementsByTagName("Node");
@@ -153,7 +153,7 @@ namespace dravoTra
             }
             if (!string.IsNullOrEmpty(wl.prefix))
             {
-                bar = barcode.Substring(0, wl.prefix.Trim().Length);
+                bar = barlength >= wl.prefix.Trim().Length ? barcode.Substring(0, wl.prefix.Trim().Length) : barcode;
                 if (bar != wl.prefix.Trim())
                 {
                     Audio2();
@@ -163,7 +163,7 @@ namespace dravoTra
             }
             if (!string.IsNullOrEmpty(wl.suffix))
             {
-                bar = barcode.Substring(barlength - wl.suffix.Trim().Length, wl.suffix.Trim().Length);
+                bar = barlength >= wl.suffix.Trim().Length ? barcode.Substring(barlength - wl.suffix.Trim().Length, wl.suffix.Trim().Length) : barcode;
                 if (bar != wl.suffix.Trim())
                 {
                     Audio2();
@@ -270,7 +270,7 @@ namespace dravoTra
                 {
                     if (!string.IsNullOrEmpty(prefixAr[s]))
                     {
-                        bar = barcode.Substring(0, prefixAr[s].Length);
+                        bar = barlength >= prefixAr[s].Length ? barcode.Substring(0, prefixAr[s].Length) : barcode;
                         if (bar == prefixAr[s])
                         {
                             return true;
@@ -296,7 +296,7 @@ namespace dravoTra
                 {
                     if (!string.IsNullOrEmpty(suffixAr[s]))
                     {
-                        bar = barcode.Substring(barlength - suffixAr[s].Length, suffixAr[s].Length);
+                        bar = barlength >= suffixAr[s].Length ? barcode.Substring(barlength - suffixAr[s].Length, suffixAr[s].Length) : barcode;
                         if (bar == suffixAr[s])
                         {
                             return true;
