@@ -22,6 +22,7 @@ namespace dravoTra
                 // Reference types get a fresh instance; value types start from default(T).
                 T t = default(T)==null ?  new T() :  default(T);
                 PropertyInfo[] propertys = t.GetType().GetProperties();
+                object boxed = t;
                 foreach (PropertyInfo pro in propertys)
                 {
                     tmp = pro.Name;
@@ -33,11 +34,11 @@ namespace dravoTra
                         if (!pro.CanWrite) continue;
                         object value = dr[tmp];
                         if (value != DBNull.Value)
-                            pro.SetValue(t, value, null);
+                            pro.SetValue(boxed, value, null);
                     }
 
                 }
-                list.Add(t);
+                list.Add((T)boxed);
             }
             return list;
         }
