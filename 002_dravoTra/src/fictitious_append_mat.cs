@@ -208,7 +208,7 @@ namespace dravoTra
             try
             {
                 ListViewItem lview = new ListViewItem(selectedMaterial.materialCode);
-                lview.SubItems.Add(locationList.data.sendSpot);
+                lview.SubItems.Add(selectedLocation.locationCode);
                 lview.SubItems.Add(txtNowQty.Text.Trim());
                 lview.SubItems.Add(selectedMaterial.sendSpot);
                 lview.SubItems.Add(selectedLocation.sendSpot);
