@@ -71,6 +71,10 @@ namespace dravoTra
         {
             // Indexes orderList directly. This only holds while the combo items and orderList are
             // filled together, as GetlistByOrder does.
+            if (cmbProductCode.SelectedIndex < 0 || cmbProductCode.SelectedIndex >= orderList.Count)
+            {
+                return;
+            }
             selectedOrder = orderList[cmbProductCode.SelectedIndex];
             txtProductDescZh.Text = selectedOrder.productDescZh;
             txtQty.Text = selectedOrder.qty.ToString();
