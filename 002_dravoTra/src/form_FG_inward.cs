@@ -375,6 +375,7 @@ namespace dravoTra
             {
                 txtBarcode.SelectAll();
                 txtBarcode.Focus();
+                bcReader.Start();
             }
             else
             {
@@ -382,13 +383,14 @@ namespace dravoTra
                     //检查扫描条码是否已经在列表中存在
                     scannedProduct = new ProductFinishedModel();
                     // Duplicates are rejected before the server call, comparing against the
-                    // barcode column (sub-item 1). This path returns without restarting the
-                    // reader.
+                    // barcode column (sub-item 1). This path restarts the reader before
+                    // returning.
                     foreach (ListViewItem it in lstBarcode.Items)
                     {
                         if (it.SubItems[1].Text == txtBarcode.Text.Trim())
                         {
                             MessageBox.Show(hashText["message2"].ToString());
+                            bcReader.Start();
                             return;
                         }
                     }
