@@ -402,7 +402,7 @@ namespace dravoTra
             // The order quantity is checked against the running total. For example, with order 50,
             // already scanned 40 and now 15, the total of 55 is more than 50 and the entry is
             // rejected. Equality is allowed.
-            if (Convert.ToDecimal(this.txtOrderAmount.Text.Trim())
+            if (this.txtOrderAmount.Text.Trim() == "" || Convert.ToDecimal(this.txtOrderAmount.Text.Trim())
                 < Convert.ToDecimal(this.txtOutAmount.Text.Trim()) + Convert.ToDecimal(txtNowAmount.Text.Trim()))
             {
                 MessageBox.Show(this.hashText["message3"].ToString());
