@@ -168,13 +168,14 @@ namespace dravoTra
         private void SearchMaterial()
         {
             // The scanner stays stopped while a scan is shown. It is restarted on a failed lookup
-            // or after btnAdd_Click. The early returns for an invalid barcode or a duplicate leave
-            // it stopped.
+            // or after btnAdd_Click. The early returns for an invalid barcode or a duplicate also
+            // restart it.
             bcReader.Stop();
             if (!CommonFun.CheckBarcode(this.txtBarcode.Text.Trim(), null))
             {
                 this.txtBarcode.SelectAll();
                 this.txtBarcode.Focus();
+                bcReader.Start();
                 return;
             }
             try
@@ -190,6 +191,7 @@ namespace dravoTra
                     if (iitem.SubItems[0].Text == this.txtBarcode.Text.Trim())
                     {
                         MessageBox.Show(hashText["message2"].ToString());
+                        bcReader.Start();
                         return;
                     }
                 }
@@ -373,7 +375,7 @@ namespace dravoTra
                 return;
             }
             // Only checks the combo text. The code that is stored comes from selectedLocation,
-            // which can still hold an earlier choice.
+            // which is checked against the selected entry below.
             if (this.cmbLocCode.Text.Trim() == "")
             {
                 MessageBox.Show(hashText["message1"].ToString());
@@ -389,6 +391,15 @@ namespace dravoTra
                     this.txtBarcode.Focus();
                     return;
                 }
+            }
+            // selectedLocation can still hold an earlier choice once the combo was cleared or
+            // typed over, so the stored code must match the selected entry.
+            Property selectedItem = this.cmbLocCode.SelectedItem as Property;
+            if (selectedItem == null || selectedItem.Code != selectedLocation.locationCode)
+            {
+                MessageBox.Show(hashText["message1"].ToString());
+                this.cmbLocCode.Focus();
+                return;
             }
             ListViewItem lvi = new ListViewItem(scannedProduct.barcode);
             // Throws if productCode is null. This handler has no catch.
