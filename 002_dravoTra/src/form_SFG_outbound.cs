@@ -123,6 +123,11 @@ namespace dravoTra
 				this.GetMaterialByCode();
 			}
 		}
+		private void txtBarcode_TextChanged(object sender, EventArgs e)
+		{
+			// Any edit to the barcode drops the record looked up for the previous text.
+			this.sfgStorageSn = new SFGStorageSnModel();
+		}
 		private void Clear()
 		{
 			this.transferDetailList.Clear();
@@ -558,6 +563,7 @@ namespace dravoTra
 			this.txtBarcode.TabIndex = 562;
 			this.txtBarcode.GotFocus += new EventHandler(this.txtBarcode_GotFocus);
 			this.txtBarcode.KeyUp += new KeyEventHandler(this.txtBarcode_KeyUp);
+			this.txtBarcode.TextChanged += new EventHandler(this.txtBarcode_TextChanged);
 			this.lblBarcode.Location = new Point(5, 161);
 			this.lblBarcode.Name = "lblBarcode";
 			this.lblBarcode.Size = new Size(80, 20);
