@@ -150,9 +150,9 @@ namespace dravoTra
                 }
                 String url = GlobalParams._Url + "fg/confirmSpareDeliver" + GlobalParams._lang;
                 PostJson httpPost = new PostJson();
-                // The JSON is built by string concatenation with no escaping. A quote or backslash
-                // in any field, the description included, would produce an invalid body.
-                String postData = "{\"factoryCode\":\"" + GlobalParams._factoryCode + "\",\"loginName\":\"" + GlobalParams._loginName + "\",\"nxOutCode\":\"" + selectedMaterial.nxOutCode + "\",\"rowItem\":\"" + txtRowItem.Text.Trim() + "\",\"materialCode\":\"" + cbxMaterialCode.Text.Trim() + "\",\"materialDesc\":\"" + txtMaterialDesc.Text.Trim() + "\",\"locCode\":\"" + cmbLocCode.Text + "\",\"qty\":\"" + txtQty.Text.Trim() + "\"}";
+                // The JSON is built by string concatenation, with each field value quoted and
+                // escaped by JsonText so quotes and backslashes stay valid inside the body.
+                String postData = "{\"factoryCode\":" + JsonText(GlobalParams._factoryCode) + ",\"loginName\":" + JsonText(GlobalParams._loginName) + ",\"nxOutCode\":" + JsonText(selectedMaterial.nxOutCode) + ",\"rowItem\":" + JsonText(txtRowItem.Text.Trim()) + ",\"materialCode\":" + JsonText(cbxMaterialCode.Text.Trim()) + ",\"materialDesc\":" + JsonText(txtMaterialDesc.Text.Trim()) + ",\"locCode\":" + JsonText(cmbLocCode.Text) + ",\"qty\":" + JsonText(txtQty.Text.Trim()) + "}";
                 String result = "";
                 result = httpPost.PostData(url, postData);
                 CommonNoDataDTO commonDTO = new CommonNoDataDTO();
@@ -177,6 +177,11 @@ namespace dravoTra
             }
         }
 
+
+        private static string JsonText(object value)
+        {
+            return JsonConvert.ToString(Convert.ToString(value));
+        }
 
         private void btnDetail_Click(object sender, EventArgs e)
         {
