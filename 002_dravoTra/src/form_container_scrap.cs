@@ -86,11 +86,11 @@ namespace dravoTra
                 // localized prefix.
                 if (obj.code == "1")
                 {
-                    scannedBarcodeInfo = obj.data;
                     // The remaining amount is qty minus cpRef4, for example 10 minus 4 gives 6. A
                     // non-numeric value in either field throws into the catch below, and the
                     // fields are left blank.
-                    scannedBarcodeInfo.amount = (Convert.ToDecimal(obj.data.qty) - Convert.ToDecimal(obj.data.cpRef4)).ToString();
+                    obj.data.amount = (Convert.ToDecimal(obj.data.qty) - Convert.ToDecimal(obj.data.cpRef4)).ToString();
+                    scannedBarcodeInfo = obj.data;
 
                     txtMatCode.Text = scannedBarcodeInfo.productCode;
                     txtMatDesc.Text = scannedBarcodeInfo.productDescZh;
@@ -164,8 +164,9 @@ namespace dravoTra
                 if (obj.code == "1")
                 {
                     // A successful scrap clears the details and refocuses the code box, ready for
-                    // the next scan. scannedBarcodeInfo still holds the scrapped container.
+                    // the next scan. scannedBarcodeInfo is reset so a new lookup is needed.
                     Clear();
+                    scannedBarcodeInfo = new dravoTra.model.OdsRawStorageSnModel();
 
                     txtAimBarcode.Focus();
                     txtAimBarcode.SelectAll();
