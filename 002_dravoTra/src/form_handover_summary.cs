@@ -102,8 +102,15 @@ namespace dravoTra
             {
                 // ItemCheck fires before Checked changes, so the new state comes from e.NewValue.
                 // A checked row gets picked minus handed over, e.g. 10 picked and 4 handed gives
-                // 6. Both cells must hold numbers, or Convert.ToDecimal throws.
-                lvShow.Items[e.Index].SubItems[1].Text = (Convert.ToDecimal(lvShow.Items[e.Index].SubItems[3].Text) - Convert.ToDecimal(lvShow.Items[e.Index].SubItems[4].Text)).ToString();
+                // 6. If either cell is empty, column 1 is left empty so confirm asks for the amount.
+                if (string.IsNullOrEmpty(lvShow.Items[e.Index].SubItems[3].Text) || string.IsNullOrEmpty(lvShow.Items[e.Index].SubItems[4].Text))
+                {
+                    lvShow.Items[e.Index].SubItems[1].Text = "";
+                }
+                else
+                {
+                    lvShow.Items[e.Index].SubItems[1].Text = (Convert.ToDecimal(lvShow.Items[e.Index].SubItems[3].Text) - Convert.ToDecimal(lvShow.Items[e.Index].SubItems[4].Text)).ToString();
+                }
             }
             else
             {
