@@ -24,6 +24,10 @@ namespace dravoTra
         /// </summary>
         dravoTra.model.MdLocationModel selectedLocation = new dravoTra.model.MdLocationModel();
         dravoTra.model.ImportPoInfoDTO importPoInfo;
+        /// <summary>
+        /// Container code of the last successful lookup; the pallet lines in importPoInfo belong to it.
+        /// </summary>
+        string importPoContainerCode = "";
 
         public form_import_po_receive()
         {
@@ -132,6 +136,7 @@ namespace dravoTra
                 if (dto.code == "1")
                 {
                     importPoInfo = dto;
+                    importPoContainerCode = txtContainerCode.Text.Trim();
                     BindData();
                 }
                 else
@@ -236,7 +241,7 @@ namespace dravoTra
                 BraviLin.PostJson post = new BraviLin.PostJson();
                 dravoTra.model.ImportContainerInfoDTO dto = new dravoTra.model.ImportContainerInfoDTO();
                 dto.wlCode = selectedLocation.locationCode;
-                dto.containerCode = txtContainerCode.Text.Trim();
+                dto.containerCode = importPoContainerCode;
                 dto.loginName = GlobalParams._loginName;
                 dto.factoryCode = GlobalParams._factoryCode;
                 // Sends the pallet lines from the last successful lookup, not anything re-read
