@@ -306,6 +306,10 @@ namespace dravoTra
         {
             // Combo items and productList are filled in the same order by BindData, so the
             // selected index addresses the matching Product in the list.
+            if (cbxProductCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedProduct = productList[cbxProductCode.SelectedIndex];
             txtProductDescZh.Text = selectedProduct.productDescZh;
             txtSpQty.Text = selectedProduct.spQty.ToString();
@@ -455,6 +459,8 @@ namespace dravoTra
                     // Clear and BindData always write.
                     this.txtSpQty.Text = (Convert.ToInt32(this.txtSpQty.Text.Trim()) + 1).ToString();
                     txtOrderScanned.Text = (Convert.ToInt32(txtOrderScanned.Text.Trim()) + 1).ToString();
+                    this.txtBarcode.SelectAll();
+                    this.txtBarcode.Focus();
                 }
                 else
                 {
