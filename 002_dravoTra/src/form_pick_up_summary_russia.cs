@@ -168,7 +168,7 @@ namespace dravoTra
                     {
                         // Only the checked row is updated. It is the one checked during selection,
                         // and its shown amount grows by the entered quantity.
-                        li1.SubItems[3].Text = (Convert.ToDecimal(lvShow.Items[c[0]].SubItems[3].Text) + Convert.ToDecimal(this.txtAmount.Text.Trim())).ToString();
+                        li1.SubItems[3].Text = (Convert.ToDecimal(li1.SubItems[3].Text) + Convert.ToDecimal(this.txtAmount.Text.Trim())).ToString();
                     }
                 }
                 this.txtAmount.Text = "";
@@ -289,10 +289,10 @@ namespace dravoTra
         private void btnConfirm_Click(object sender, EventArgs e)
         {
             this.btnConfirm.Enabled = false;
-            // amount and currentAmount must have values here, because .Value on an empty nullable
-            // throws. Upload goes ahead directly when both the total and this picking stay within
-            // the requirement.
-            if (Convert.ToDecimal(this.txtTotalHvAmount.Text.Trim()) <= selectedPrdorder.amount.Value && selectedPrdorder.currentAmount.Value <= selectedPrdorder.amount.Value)
+            // A missing currentAmount counts as 0. A missing amount, as with no row selected, fails
+            // the comparison. Upload goes ahead directly when both the total and this picking stay
+            // within the requirement.
+            if (selectedPrdorder.amount != null && Convert.ToDecimal(this.txtTotalHvAmount.Text.Trim()) <= selectedPrdorder.amount && (selectedPrdorder.currentAmount ?? 0) <= selectedPrdorder.amount)
             {
                 this.Upload();
                 this.btnConfirm.Enabled = true;
@@ -301,7 +301,7 @@ namespace dravoTra
             {
                 // Over-picking is allowed only after the worker confirms it. In every other case
                 // the button is re-enabled without uploading.
-                if ((selectedPrdorder.currentAmount.Value + selectedPrdorder.totalMoAmount.Value) > selectedPrdorder.amount.Value)
+                if (((selectedPrdorder.currentAmount ?? 0) + (selectedPrdorder.totalMoAmount ?? 0)) > selectedPrdorder.amount)
                 {
                     if (MessageBox.Show(hashText["message6"].ToString(), hashText["message7"].ToString(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                     {
