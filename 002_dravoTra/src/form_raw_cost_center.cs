@@ -286,6 +286,10 @@ namespace dravoTra
         {
             // Only an index is tracked, so the combo items and orderList must stay in the same
             // order; QueryListByOrder adds one item per record in list order to keep that pairing.
+            if (cmbProductCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedOrder = orderList[cmbProductCode.SelectedIndex];
             txtProductDescZh.Text = selectedOrder.productDescZh;
             txtQty.Text = selectedOrder.qty.ToString();
