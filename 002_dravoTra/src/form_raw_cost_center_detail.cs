@@ -288,15 +288,15 @@ namespace dravoTra
                 RawTransferQueryListDTO rawTransfer = new RawTransferQueryListDTO();
                 rawTransfer = JsonConvert.DeserializeObject<RawTransferQueryListDTO>(retStr);//反序列化
                 // The list is replaced rather than refilled. A code of "1" with no records falls
-                // to the else branch, where only code "0" clears the list; any other code shows
-                // the server message and keeps the old lines.
+                // to the else branch, where it clears the list just as code "0" does; any other
+                // code shows the server message and keeps the old lines.
                 if (rawTransfer.code == "1" && rawTransfer.data.records.Count > 0)
                 {
                     odsProOrderOutList=rawTransfer.data.records;
                 }
                 else
                 {
-                    if (rawTransfer.code == "0")
+                    if (rawTransfer.code == "0" || rawTransfer.code == "1")
                     {
                         // Until the first reload replaces it, this list is the one passed to the
                         // constructor, so clearing it also empties the caller's list.
