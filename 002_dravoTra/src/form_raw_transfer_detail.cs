@@ -151,9 +151,9 @@ namespace dravoTra
                 
                 RawTransferQueryListDTO queryList = new RawTransferQueryListDTO();
                 queryList = (RawTransferQueryListDTO)JsonConvert.DeserializeObject(httpResult, typeof(RawTransferQueryListDTO));
-                // Only code "0" empties the list. Any other result, including "1" with no records,
-                // keeps the previous list, and BindData shows it again.
-                if (queryList.code == "1" && queryList.data.records.Count > 0)
+                // Code "0" empties the list and code "1" replaces it, even with no records. Any other
+                // result keeps the previous list, and BindData shows it again.
+                if (queryList.code == "1")
                 {
                     //物料
                     odsProOrderOutList = queryList.data.records;
