@@ -184,8 +184,12 @@ namespace dravoTra
 
         private void cmbProductCode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // When Clear empties the combo, SelectedIndex can become -1 and this index is then out
-            // of range; this is only safe while orderList matches the combo items.
+            // When Clear empties the combo, SelectedIndex can become -1 and there is nothing to
+            // show; otherwise this is only safe while orderList matches the combo items.
+            if (this.cmbProductCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedOrder = orderList[this.cmbProductCode.SelectedIndex];
             this.txtProductDescZh.Text = selectedOrder.productDescZh;
             this.txtRequestQty.Text = selectedOrder.qty;
@@ -261,7 +265,13 @@ namespace dravoTra
                         // After a good scan the order is queried again in quiet mode to show the
                         // updated quantity; this also clears the barcode and moves focus back to
                         // it for the next scan.
+                        string productCode = selectedOrder.productCode;
                         QueryDownshelfOrder(false);
+                        int index = orderList.FindIndex(m => m.productCode == productCode);
+                        if (index > 0)
+                        {
+                            this.cmbProductCode.SelectedIndex = index;
+                        }
                     }
                     else
                     {
