@@ -91,7 +91,7 @@ namespace dravoTra
                 MessageBox.Show(hashText["message1"].ToString());
                 return;
             }
-            if (cbxLocationCode.Text.Trim() == "")
+            if (cbxLocationCode.Text.Trim() == "" || cbxLocationCode.SelectedItem == null)
             {
                 MessageBox.Show(hashText["message2"].ToString());
                 return;
