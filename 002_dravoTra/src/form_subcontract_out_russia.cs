@@ -294,8 +294,8 @@ namespace dravoTra
         }
 
         /// <summary>
-        /// txtBarcode, txtAmount and scannedSnInfo are not reset here, so a previously scanned
-        /// container remains in effect after a new order query.
+        /// txtBarcode, txtAmount and scannedSnInfo are reset here, so a previously scanned
+        /// container must be scanned again after a new order query.
         /// </summary>
         private void Clear()
         {
@@ -305,6 +305,9 @@ namespace dravoTra
             lblRequestAmount.Text = "";
             lblReceiptAmount.Text = "";
             txtLocationCode.Text = "";
+            txtBarcode.Text = "";
+            txtAmount.Text = "";
+            scannedSnInfo = new OdsRawStorageSnModel();
             lvShow.Items.Clear();
             subcontractOut.Clear();
             txtPONo.SelectAll();
