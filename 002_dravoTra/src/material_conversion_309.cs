@@ -102,6 +102,7 @@ namespace dravoTra
                 // Clears the fields and resets the list and selection before the request. A failed
                 // lookup then leaves nothing from the previous order that Submit could send.
                 Clear();
+                this.cbxProductCode.Items.Clear();
 
                 materialList = new List<MaterialConversionModel>();
                 scannedBarcodeInfo = new MaterialConversionModel();
@@ -112,8 +113,8 @@ namespace dravoTra
                 // the order number comes from user input.
                 string postData = "{\"factoryCode\":\"" + BraviLin.GlobalParams._factoryCode
                     + "\",\"loginName\":\"" + BraviLin.GlobalParams._loginName
-                    + "\",\"orderNo\":\"" + this.txtOrderNo.Text.Trim()
-                    + "\",\"orderType\":\"MC\",\"orderStatus\":\"0\"}";
+                    + "\",\"orderNo\":" + JsonText(this.txtOrderNo.Text.Trim())
+                    + ",\"orderType\":\"MC\",\"orderStatus\":\"0\"}";
                 string strResult = "";
                 strResult = post.PostData(url, postData);
 
@@ -215,15 +216,15 @@ namespace dravoTra
                     + "\",\"orderNo\":\"" + scannedBarcodeInfo.orderNo
                     + "\",\"stoId\":\"" + scannedBarcodeInfo.stoId
                     + "\",\"productCode\":\"" + scannedBarcodeInfo.productCode
-                    + "\",\"productDescZh\":\"" + scannedBarcodeInfo.productDescZh
-                    + "\",\"productCodeTarget\":\"" + scannedBarcodeInfo.productCodeTarget
-                    + "\",\"productDescZhTarget\":\"" + scannedBarcodeInfo.productDescZhTarget
-                    + "\",\"originWl\":\"" + scannedBarcodeInfo.originWl
+                    + "\",\"productDescZh\":" + JsonText(scannedBarcodeInfo.productDescZh)
+                    + ",\"productCodeTarget\":\"" + scannedBarcodeInfo.productCodeTarget
+                    + "\",\"productDescZhTarget\":" + JsonText(scannedBarcodeInfo.productDescZhTarget)
+                    + ",\"originWl\":\"" + scannedBarcodeInfo.originWl
                     + "\",\"type\":\"" + scannedBarcodeInfo.type
                     + "\",\"orderType\":\"" + scannedBarcodeInfo.orderType
                     + "\",\"actualQty\":\"" + this.txtActualQty.Text.Trim()
-                    + "\",\"userDefined3\":\"" + this.txtHeaderText.Text.Trim()
-                    + "\"}]";
+                    + "\",\"userDefined3\":" + JsonText(this.txtHeaderText.Text.Trim())
+                    + "}]";
                 string strResult = "";
                 strResult = post.PostData(url, postData);
 
@@ -248,6 +249,11 @@ namespace dravoTra
             {
                 MessageBox.Show(this.hashText["messageerror1"].ToString());
             }
+        }
+
+        private static string JsonText(object value)
+        {
+            return Newtonsoft.Json.JsonConvert.ToString(Convert.ToString(value));
         }
 
         /// <summary>
