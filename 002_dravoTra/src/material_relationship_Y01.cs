@@ -158,17 +158,17 @@ namespace dravoTra
                 // comes from the screen, and it always equals the planned qty because txtActualQty
                 // is read-only.
                 string Json = "[{\"factoryCode\":\"" + GlobalParams._factoryCode + "\",\"loginName\":\""
-                    + GlobalParams._loginName + "\",\"orderNo\":\"" + scannedBarcodeInfo.orderNo
-                    + "\",\"stoId\":\"" + scannedBarcodeInfo.stoId
-                    + "\",\"productCode\":\"" + scannedBarcodeInfo.productCode
-                    + "\",\"productDescZh\":\"" + scannedBarcodeInfo.productDescZh
-                    + "\",\"productCodeTarget\":\"" + scannedBarcodeInfo.productCodeTarget
-                    + "\",\"productDescZhTarget\":\"" + scannedBarcodeInfo.productDescZhTarget
-                    + "\",\"originWl\":\"" + scannedBarcodeInfo.originWl
-                    + "\",\"type\":\"" + scannedBarcodeInfo.type
-                    + "\",\"orderType\":\"" + scannedBarcodeInfo.orderType
-                    + "\",\"actualQty\":\"" + txtActualQty.Text.Trim()
-                    + "\"}]";
+                    + GlobalParams._loginName + "\",\"orderNo\":" + JsonText(scannedBarcodeInfo.orderNo)
+                    + ",\"stoId\":" + JsonText(scannedBarcodeInfo.stoId)
+                    + ",\"productCode\":" + JsonText(scannedBarcodeInfo.productCode)
+                    + ",\"productDescZh\":" + JsonText(scannedBarcodeInfo.productDescZh)
+                    + ",\"productCodeTarget\":" + JsonText(scannedBarcodeInfo.productCodeTarget)
+                    + ",\"productDescZhTarget\":" + JsonText(scannedBarcodeInfo.productDescZhTarget)
+                    + ",\"originWl\":" + JsonText(scannedBarcodeInfo.originWl)
+                    + ",\"type\":" + JsonText(scannedBarcodeInfo.type)
+                    + ",\"orderType\":" + JsonText(scannedBarcodeInfo.orderType)
+                    + ",\"actualQty\":" + JsonText(txtActualQty.Text.Trim())
+                    + "}]";
                 Json1 = json.PostData(url, Json);
                 CommonDTO commonDTO = new CommonDTO();
                 commonDTO = (CommonDTO)JsonConvert.DeserializeObject(Json1, typeof(CommonDTO));
@@ -191,6 +191,11 @@ namespace dravoTra
                 MessageBox.Show(hashText["messageerror1"].ToString());
             }
 
+        }
+
+        private static string JsonText(object value)
+        {
+            return JsonConvert.ToString(Convert.ToString(value));
         }
 
         private void Clear()
