@@ -19,6 +19,7 @@ namespace dravoTra
         private Hashtable hashText = null;
         List<TransferReceiptModel> odsProOrderOutList = new List<TransferReceiptModel>();
         TransferReceiptModel selectedOdsProOrderOut = new TransferReceiptModel();
+        private string queriedStoNo = "";
 
         /// <summary>
         /// Static, so the last request body is shared by every instance of this form.
@@ -170,6 +171,7 @@ namespace dravoTra
                     // The list is replaced by the server's list, so it holds exactly the rows
                     // shown in the combo.
                     odsProOrderOutList = dto.data;
+                    queriedStoNo = this.txtStoNo.Text.Trim();
                     foreach (TransferReceiptModel m in dto.data)
                     {
                         Property p = new Property();
@@ -210,7 +212,7 @@ namespace dravoTra
                 BraviLin.PostJson postdata = new BraviLin.PostJson();
                 // Every posted field comes from the selected model, not from the text boxes, so
                 // the read-only boxes only display values.
-                str = "{\"stoNo\":\"" + this.txtStoNo.Text.Trim() + "\""
+                str = "{\"stoNo\":\"" + this.queriedStoNo + "\""
                     + ",\"stoItem\":\"" + this.selectedOdsProOrderOut.stoItem + "\""
                     + ",\"materialCode\":\"" + this.selectedOdsProOrderOut.materialCode + "\""
                     + ",\"orderAmount\":\"" + this.selectedOdsProOrderOut.orderAmount + "\""
