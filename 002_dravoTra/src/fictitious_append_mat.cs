@@ -109,6 +109,10 @@ namespace dravoTra
         {
             // Combo items are added in materialList order in BindData, so the combo index is also
             // the materialList index.
+            if (cbxMaterialCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedMaterial = materialList[cbxMaterialCode.SelectedIndex];
             txtMaterialDesc.Text = selectedMaterial.materialDesc;
             txtRequestQty.Text = selectedMaterial.amount.ToString();

@@ -56,6 +56,10 @@ namespace dravoTra
             // SelectedIndex is used directly as a list index, so cmbProductCode.Items and
             // transferDetailList must stay in the same order and length; both are filled in one
             // loop in QueryGroupListByMoveCode and emptied together in Clear.
+            if (cmbProductCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedTransferDetail = transferDetailList[cmbProductCode.SelectedIndex];
 
             txtProductDescZh.Text = selectedTransferDetail.materialDesc;

@@ -93,6 +93,10 @@ namespace dravoTra
         /// </summary>
         private void cmbMaterialCode_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cbxMaterialCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedMaterial = materialList[cbxMaterialCode.SelectedIndex];
             this.txtMaterialDesc.Text = selectedMaterial.materialDesc;
             this.txtRequestQty.Text = selectedMaterial.amount.ToString();

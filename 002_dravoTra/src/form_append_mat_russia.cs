@@ -133,6 +133,10 @@ namespace dravoTra
         /// </summary>
         private void cmbMaterialCode_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cbxMaterialCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedMaterial = materialList[cbxMaterialCode.SelectedIndex];
 
             txtMaterialDesc.Text = selectedMaterial.materialDesc;

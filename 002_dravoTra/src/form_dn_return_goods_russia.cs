@@ -88,6 +88,10 @@ namespace dravoTra
         private void cbxMaterialCode_SelectedIndexChanged(object sender, EventArgs e)
         {
             //查询物料对应的信息
+            if (this.cbxMaterialCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedMaterial = this.materialList[this.cbxMaterialCode.SelectedIndex];
             this.txtMaterialDesc.Text = selectedMaterial.materialDesc;
             this.txtPoAmount.Text = selectedMaterial.poAmount.ToString();

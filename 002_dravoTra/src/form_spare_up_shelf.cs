@@ -202,6 +202,10 @@ namespace dravoTra
             // The combo items are added in the same order as orderList, so the combo index is also
             // the list index. Any change that sorts or filters the combo items must do the same to
             // orderList.
+            if (this.cmbProductCode.SelectedIndex < 0)
+            {
+                return;
+            }
             selectedOrder = orderList[this.cmbProductCode.SelectedIndex];
             this.txtProductDescZh.Text = selectedOrder.productDescZh;
             this.txtRequestQty.Text = selectedOrder.qty;
