@@ -151,6 +151,7 @@ namespace dravoTra
             txtBarcode.TabIndex = 562;
             txtBarcode.GotFocus += new EventHandler(txtBarcode_GotFocus);
             txtBarcode.KeyUp += new KeyEventHandler(txtBarcode_KeyUp);
+            txtBarcode.TextChanged += new EventHandler(txtBarcode_TextChanged);
             // 
             // lblBarcode
             // 

@@ -113,6 +113,12 @@ namespace dravoTra
             }
         }
 
+        private void txtBarcode_TextChanged(object sender, EventArgs e)
+        {
+            // Any edit to the barcode drops the record looked up for the previous text.
+            odsProStorageRecordsSn = new OdsProStorageRecordsSnModel();
+        }
+
         //页面初始化
         private void Clear()
         {
