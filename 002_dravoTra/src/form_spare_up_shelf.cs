@@ -299,8 +299,14 @@ namespace dravoTra
                         // After a successful put-away the order is queried again, so the required
                         // and shelved quantities come from the server. Passing false suppresses
                         // the "not found" message when the server returns no remaining lines, and
-                        // the form is then left cleared.
+                        // the form is then left cleared. The chosen product is selected again.
+                        string productCode = p.productCode;
                         QueryOnshelfOrder(false);
+                        int index = orderList.FindIndex(m => m.productCode == productCode);
+                        if (index > 0)
+                        {
+                            this.cmbProductCode.SelectedIndex = index;
+                        }
                     }
                     else
                     {
