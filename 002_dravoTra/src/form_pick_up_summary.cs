@@ -242,9 +242,8 @@ namespace dravoTra
                 {
                     if (item.Checked)
                     {
-                        // Only the row checked on selection is updated. Its new value is built
-                        // from the selected row's column 3, which on that path is the same row.
-                        item.SubItems[3].Text = (Convert.ToDecimal(lvShow.Items[(int)indexs[0]].SubItems[3].Text) + Convert.ToDecimal(txtAmount.Text.Trim())).ToString();
+                        // Only the row checked on selection is updated, from its own column 3.
+                        item.SubItems[3].Text = (Convert.ToDecimal(item.SubItems[3].Text) + Convert.ToDecimal(txtAmount.Text.Trim())).ToString();
                     }
                 }
 
@@ -379,7 +378,7 @@ namespace dravoTra
             // demand. Otherwise it asks for confirmation only when this pick plus already picked
             // exceeds the demand. In any other case nothing is uploaded and the button is simply
             // re-enabled.
-            if (Convert.ToDecimal(txtTotalHvAmount.Text.Trim()) <= selectedPrdorder.amount.Value && selectedPrdorder.currentAmount.Value <= selectedPrdorder.amount.Value)
+            if (selectedPrdorder.amount != null && Convert.ToDecimal(txtTotalHvAmount.Text.Trim()) <= selectedPrdorder.amount && (selectedPrdorder.currentAmount ?? 0) <= selectedPrdorder.amount)
             {
                 //输入的数据正常,直接上传
                 Upload();
@@ -387,7 +386,7 @@ namespace dravoTra
             }
             else
             {
-                if (selectedPrdorder.currentAmount.Value + selectedPrdorder.totalMoAmount.Value > selectedPrdorder.amount.Value)
+                if ((selectedPrdorder.currentAmount ?? 0) + (selectedPrdorder.totalMoAmount ?? 0) > selectedPrdorder.amount)
                 {
                     DialogResult dr = MessageBox.Show(hashText["message6"].ToString(), hashText["message7"].ToString(), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     if (dr == DialogResult.OK)
