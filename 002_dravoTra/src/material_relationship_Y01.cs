@@ -78,6 +78,7 @@ namespace dravoTra
                 // Previous results are reset before the request, so a failed lookup leaves no
                 // stale material that Submit could post.
                 Clear();
+                cbxProductCode.Items.Clear();
                 materialList = new List<MaterialConversionModel>();
                 scannedBarcodeInfo = new MaterialConversionModel();
 
