@@ -42,6 +42,7 @@ namespace dravoTra
         private Label lblOrderAmount;
 
         List<TransferReceiptModel> odsProOrderOutList = new List<TransferReceiptModel>();
+        private string queriedStoNo = "";
         TransferReceiptModel selectedOdsProOrderOut = new TransferReceiptModel();
         private System.ComponentModel.IContainer components = null;
         public transfer_issue()
@@ -178,6 +179,7 @@ namespace dravoTra
                     // combo items added just below. A null data field would throw in the foreach
                     // and end up in the catch block.
                     odsProOrderOutList = dtoResult.data;
+                    queriedStoNo = txtStoNo.Text.Trim();
                     foreach (TransferReceiptModel fc in dtoResult.data)
                     {
                         Property item = new Property();
@@ -222,7 +224,7 @@ namespace dravoTra
                 PostJson PJ = new PostJson();
                 // The body is built by string concatenation with no escaping, so field values are
                 // sent exactly as they are held.
-                str = "{\"stoNo\":\"" + txtStoNo.Text.Trim() + "\",\"stoItem\":\"" + selectedOdsProOrderOut.stoItem + "\",\"materialCode\":\"" + selectedOdsProOrderOut.materialCode + "\",\"orderAmount\":\""
+                str = "{\"stoNo\":\"" + queriedStoNo + "\",\"stoItem\":\"" + selectedOdsProOrderOut.stoItem + "\",\"materialCode\":\"" + selectedOdsProOrderOut.materialCode + "\",\"orderAmount\":\""
                    + selectedOdsProOrderOut.orderAmount + "\",\"deliveryFactory\":\"" + selectedOdsProOrderOut.deliveryFactory + "\",\"deliveryWlcode\":\"" + selectedOdsProOrderOut.deliveryWlcode + "\",\"receiveFactory\":\""
                   + selectedOdsProOrderOut.receiveFactory + "\",\"receiveWlcode\":\"" + selectedOdsProOrderOut.receiveWlcode + "\",\"factoryCode\":\"" + GlobalParams._factoryCode + "\",\"loginName\":\"" + GlobalParams._loginName + "\"}";
                 string result = "";
