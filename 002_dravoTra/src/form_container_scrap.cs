@@ -152,9 +152,9 @@ namespace dravoTra
                 // Editing the text box after a query does not change which container is scrapped
                 // until it is queried again.
                 string param = "{\"factoryCode\":\"" + BraviLin.GlobalParams._factoryCode + "\",\"loginName\":\"" + BraviLin.GlobalParams._loginName
-                    + "\",\"barcode\":\"" + scannedBarcodeInfo.barcode + "\",\"productCode\":\"" + scannedBarcodeInfo.productCode + "\",\"productDescZh\":\"" + scannedBarcodeInfo.productDescZh
-                    + "\",\"locCode\":\"" + scannedBarcodeInfo.locCode + "\",\"qty\":\"" + scannedBarcodeInfo.qty
-                    + "\",\"cpRef4\":\"" + scannedBarcodeInfo.cpRef4 + "\",\"reason\":\"" + txtReason.Text.Trim() + "\"}";
+                    + "\",\"barcode\":\"" + scannedBarcodeInfo.barcode + "\",\"productCode\":\"" + scannedBarcodeInfo.productCode + "\",\"productDescZh\":" + JsonText(scannedBarcodeInfo.productDescZh)
+                    + ",\"locCode\":\"" + scannedBarcodeInfo.locCode + "\",\"qty\":\"" + scannedBarcodeInfo.qty
+                    + "\",\"cpRef4\":\"" + scannedBarcodeInfo.cpRef4 + "\",\"reason\":" + JsonText(txtReason.Text.Trim()) + "}";
                 string retStr = "";
 
                 retStr = http.PostData(url, param);
@@ -180,6 +180,11 @@ namespace dravoTra
             {
                 MessageBox.Show(hashText["messageerror1"].ToString());
             }
+        }
+
+        private static string JsonText(object value)
+        {
+            return JsonConvert.ToString(Convert.ToString(value));
         }
 
         private void Clear()
