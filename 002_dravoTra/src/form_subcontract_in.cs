@@ -365,7 +365,7 @@ namespace dravoTra
                 MessageBox.Show(hashText["message1"].ToString());//请选择一个物料
                 return;
             }
-            if (cbxLocationCode.Text.Trim() == "")
+            if (cbxLocationCode.Text.Trim() == "" || cbxLocationCode.SelectedItem == null)
             {
                 MessageBox.Show(hashText["message2"].ToString());//请选择一个库位
                 return;
