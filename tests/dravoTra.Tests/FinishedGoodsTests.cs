@@ -265,6 +265,18 @@ namespace dravoTra.Tests
                 messages = Ask(DialogResult.OK, () => Harness.Fire(form, "txtBarcode_KeyUp", Enter));
                 Assert.Equal("退扫成功", messages.Last());
                 Assert.Equal("SFG-01-01", (string)Unit(h, container, "containers")["locCode"]);
+
+                // A barcode typed over the looked-up one, without Enter, is not moved as that container.
+                messages = Harness.Run(() =>
+                {
+                    Set(form, "txtBarcode", container);
+                    Harness.Fire(form, "txtBarcode_KeyUp", Enter);
+                    Set(form, "txtBarcode", "SF200000125010200009");
+                    Pick(form, "cmbAimLocCode", "LINE-01");
+                    Harness.Fire(form, "btnConfirm_Click");
+                });
+                Assert.Equal(new[] { "请先回车查询条码" }, messages);
+                Assert.Equal("SFG-01-01", (string)Unit(h, container, "containers")["locCode"]);
             }
         }
 

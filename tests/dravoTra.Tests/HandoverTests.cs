@@ -280,6 +280,8 @@ namespace dravoTra.Tests
                 List<string> messages = new List<string>();
                 Harness.Run(() => Harness.Fire(list, "button2_Click"), summary =>
                 {
+                    // Confirm before a material is chosen uploads nothing.
+                    messages.AddRange(Harness.Run(() => Harness.Fire(summary, "btnConfirm_Click")));
                     Rows(summary).Items[0].Selected = true;
                     foreach (string[] scan in new[] { new[] { "C7003", null }, new[] { "C7002", null }, new[] { "C7001", "60" }, new[] { "C7001", "50" } })
                     {

@@ -93,7 +93,10 @@ namespace dravoTra.Tests
                     Assert.Equal(new[] { "10", "20" }, Rows(f, "lvShow", 1));
                     Assert.Equal(new[] { "W7001-01", "W7001-02", "W7001-03" }, Rows(f, "lvShow2", 0));
                     Assert.Contains(" 3 ", Text(f, "lblInfo"));
+                    // A container code typed after the lookup, without Enter, does not take its pallets.
+                    Type(f, "txtContainerCode", "CNTU7009");
                     Click(f, "btnConfirm");
+                    Type(f, "txtContainerCode", "CNTU7001");
                     Key(f, "txtContainerCode_KeyUp");
                 });
                 Assert.Equal(new[] { Msg("form_import_po_receive", "message1"), Msg("form_import_po_receive", "messageerror2") + ",集装箱已收货：CNTU7001" }, msgs);

@@ -171,6 +171,8 @@ namespace dravoTra.Tests
                     form.Show();
                     Type(form, "txtStoNo", "STO-RT-02", "txtOrderNo_KeyUp");
                     Assert.Equal("2", Harness.Get<TextBox>(form, "txtOrderAmount").Text);
+                    // An order number typed after the query, without Enter, is not posted with its line.
+                    Type(form, "txtStoNo", "STO-RT-01");
                     Harness.Get<Button>(form, "btnConfirm").PerformClick();
                     Harness.Get<Button>(form, "btnConfirm").PerformClick();
                 });
@@ -194,9 +196,14 @@ namespace dravoTra.Tests
                     Type(form, "txtOrderNo", "SPI-RT-01", "txtOrderNo_KeyUp");
                     Type(form, "txtBarcode", "", "txtBarcode_KeyUp");
                     Type(form, "txtBarcode", "SPB-0001", "txtBarcode_KeyUp");
+                    Assert.Equal("1", Harness.Get<TextBox>(form, "txtActualQty").Text);
+                    // The product chosen for a scan stays chosen after the order is queried again.
+                    Harness.Get<ComboBox>(form, "cmbProductCode").SelectedIndex = 1;
+                    Type(form, "txtBarcode", "SPB-0003", "txtBarcode_KeyUp");
                 });
                 Assert.Equal(new[] { "条码不能为空" }, messages);
                 Assert.Equal("SP02", (string)Row(h, "spareShelfBarcodes", "barcode", "SPB-0001")["locCode"]);
+                Assert.Equal("SP1002", Harness.Get<ComboBox>(form, "cmbProductCode").Text);
                 Assert.Equal("1", Harness.Get<TextBox>(form, "txtActualQty").Text);
             }
         }
