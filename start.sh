@@ -4,10 +4,10 @@
 set -eo pipefail
 cd "$(dirname "$0")"
 dotnet build dravoTra.slnx -nologo -v q
-port=$(sed -n 's:.*<Port>\(.*\)</Port>.*:\1:p' 002_dravoTra/bin/Debug/net48/wmsConfig.xml)
+port=$(sed -n 's:.*<Port>\(.*\)</Port>.*:\1:p' dravoTra/bin/Debug/net48/wmsConfig.xml)
 mono stubs/WmsServer/bin/Debug/net48/WmsServer.exe "$port" &
 server=$!
 trap 'kill $server' EXIT
-cd 002_dravoTra/bin/Debug/net48
+cd dravoTra/bin/Debug/net48
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then mono dravoTra.exe; else xvfb-run -a mono dravoTra.exe; fi
