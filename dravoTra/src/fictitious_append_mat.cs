@@ -63,7 +63,7 @@ namespace dravoTra
         private void txtPrdOrder_KeyUp(object sender, KeyEventArgs e)
         {
             // 13 is the Enter key. It triggers the same lookup as btnSearch_Click.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 if (string.IsNullOrEmpty(txtPrdOrder.Text.Trim()))
                 {
@@ -469,7 +469,7 @@ namespace dravoTra
         /// <param name="e"></param>
         private void txtLoginName_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 CheckAppender();
             }

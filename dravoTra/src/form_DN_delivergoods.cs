@@ -327,7 +327,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, which the scanner or the keyboard sends at the end of input.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetDNInfo(true);
             }
@@ -546,7 +546,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetMaterialByCode();
             }

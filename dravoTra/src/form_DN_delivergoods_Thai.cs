@@ -374,7 +374,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             //监测键盘是否按了回车键
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // Key value 13 is Enter, which barcode scanners usually send at the end of a read.
                 GetDNInfo(true);
@@ -680,7 +680,7 @@ namespace dravoTra
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
             //监测键盘是否按了回车键
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // Key value 13 is Enter, which barcode scanners usually send at the end of a read.
                 GetMaterialByCode();

@@ -47,7 +47,7 @@ namespace dravoTra
         }
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // Enter on the barcode box is ignored when no note number is present, while the
                 // button still calls BackScan without this check.

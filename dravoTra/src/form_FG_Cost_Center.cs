@@ -58,7 +58,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, which a scanner usually sends after the data, so a scan
             // triggers the query without a button press.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetlistByOrder(true);
             }
@@ -95,7 +95,7 @@ namespace dravoTra
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
             // Enter after a barcode runs the same lookup-and-move as the Scan button.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetMaterialByCode();
             }

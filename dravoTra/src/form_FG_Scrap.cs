@@ -56,7 +56,7 @@ namespace dravoTra
         private void txtOrder_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter.
-            if (e.KeyValue == 13)//回车键
+            if (e.KeyValue == (int)Keys.Enter)//回车键
             {
                 GetlistByOrder(true);
             }
@@ -94,7 +94,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)//回车键
+            if (e.KeyValue == (int)Keys.Enter)//回车键
             {
                 GetMaterialByCode();
             }

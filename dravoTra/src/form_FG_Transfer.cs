@@ -44,7 +44,7 @@ namespace dravoTra
         //输入移库号监听
         private void txtCpMoveBatchNo_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryGroupListByMoveCode(true);
             }
@@ -107,7 +107,7 @@ namespace dravoTra
         //输入条码
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetMaterialByCode();
             }

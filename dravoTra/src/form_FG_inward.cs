@@ -246,7 +246,7 @@ namespace dravoTra
         private void cmbLocCode_KeyDown(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter. An empty location keeps focus in the location box.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 if (cmbLocCode.Text.ToString().Trim().Equals(""))
                 {
@@ -263,7 +263,7 @@ namespace dravoTra
         {
             // Enter starts the lookup. Every other key is passed to Hotkey, where Escape closes
             // the form.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 SearchMaterial();
             }

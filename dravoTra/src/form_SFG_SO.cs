@@ -83,7 +83,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // KeyValue 13 is Enter, which the scanner sends after a read.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetDNInfo(true);
             }
@@ -290,7 +290,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

@@ -61,7 +61,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // 13 is the Enter key code, so Enter in the order box runs the query.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QuerySfgListInfoByDnNo();
             }

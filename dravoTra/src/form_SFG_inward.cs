@@ -51,7 +51,7 @@ namespace dravoTra
 
         private void cmbLocCode_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // Enter on an empty location does nothing. Otherwise focus moves on to the barcode
                 // box.
@@ -63,7 +63,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 SearchMaterial();
             }

@@ -67,7 +67,7 @@ namespace dravoTra
 		{
 			// Key value 13 is Enter, which a scanner typically sends after the code, so the batch
 			// is loaded as soon as the code is entered.
-			if (e.KeyValue == 13)
+			if (e.KeyValue == (int)Keys.Enter)
 			{
 				this.QueryGroupListByMoveCode(true);
 			}
@@ -118,7 +118,7 @@ namespace dravoTra
 		}
 		private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyValue == (int)Keys.Enter)
 			{
 				this.GetMaterialByCode();
 			}

@@ -104,7 +104,7 @@ namespace dravoTra
         {
             // 13 is the Enter key, which is also what a scanner usually sends at the end of a
             // barcode, so a scan triggers the lookup.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // 获取DN信息
                 GetDNInfo(true);

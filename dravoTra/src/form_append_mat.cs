@@ -51,7 +51,7 @@ namespace dravoTra
         private void txtPrdOrder_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, so pressing Enter runs the same query as the search button.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 if (string.IsNullOrEmpty(txtPrdOrder.Text.Trim()))
                 {
@@ -447,7 +447,7 @@ namespace dravoTra
         }
         private void txtLoginName_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 CheckAppender();
             }

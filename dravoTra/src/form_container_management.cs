@@ -46,7 +46,7 @@ namespace dravoTra
         {
             // Key code 13 is Enter, which scanners commonly send after a barcode, so a scan
             // triggers the query without pressing the button.
-            if (e.KeyValue== 13) {
+            if (e.KeyValue == (int)Keys.Enter) {
                 GetRawStorageSn();
             }
         }
@@ -58,7 +58,7 @@ namespace dravoTra
 
         private void txtOriginBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

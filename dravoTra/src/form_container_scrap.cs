@@ -47,7 +47,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, which a barcode scanner typically sends after the code. This
             // makes a scan trigger the lookup without pressing the query button.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetRawStorageSn();
             }

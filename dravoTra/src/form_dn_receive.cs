@@ -234,7 +234,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, such as a scanner ending its input, and it starts the query
             // like the search button does.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txtDNNo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtDNNo.Text.Trim()))
             {
                 GetDNInfo(true);
             }

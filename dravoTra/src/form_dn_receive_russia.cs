@@ -255,7 +255,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, which ends a typed or scanned note number.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 if (!String.IsNullOrEmpty(txtDNNo.Text.Trim()))
                 {
@@ -565,7 +565,7 @@ namespace dravoTra
         private void txtPalletCode_KeyUp(object sender, KeyEventArgs e)
         {
             // Enter from the scanner triggers the container lookup.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryContainer();
             }

@@ -70,7 +70,7 @@ namespace dravoTra
         private void txtPONo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, which a scanner usually sends after the code.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryOrder(true);
             }
@@ -408,7 +408,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

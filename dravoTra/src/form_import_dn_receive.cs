@@ -546,7 +546,7 @@ namespace dravoTra
         {
             // KeyValue 13 is the Enter key, as sent by a scanner ending a scanned delivery note
             // number.
-            if ((e.KeyValue == 13)&&!string.IsNullOrEmpty(txtDNNo.Text.Trim()))
+            if ((e.KeyValue == (int)Keys.Enter)&&!string.IsNullOrEmpty(txtDNNo.Text.Trim()))
             {
                 GetDNInfo(true);
             }

@@ -61,7 +61,7 @@ namespace dravoTra
         {
             // Key code 13 is Enter, which a scanner usually sends after the barcode, so a scan
             // triggers the lookup.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetPoInfo(true);
             }

@@ -291,7 +291,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, which a scanner typically sends after the code. Blank input
             // is ignored.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty((txtPddNo.Text.Trim())))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty((txtPddNo.Text.Trim())))
             {
                 FindMaterialByPddNoWl(true);
             }
@@ -333,7 +333,7 @@ namespace dravoTra
         /// <param name="e"></param>
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty((txtBarcode.Text.Trim())))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty((txtBarcode.Text.Trim())))
             {
                 InventoryUploadSn();
             }

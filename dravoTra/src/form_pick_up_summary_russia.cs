@@ -428,7 +428,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, which scanners usually send after the barcode, so scanning
             // runs the lookup without tapping the button.
-            if (e.KeyValue == 13) {
+            if (e.KeyValue == (int)Keys.Enter) {
                 GetOdsRawStorageSn();
             }
         }

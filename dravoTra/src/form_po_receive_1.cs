@@ -35,7 +35,7 @@ namespace dravoTra
         private void txt_orderno_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyValue 13 is Enter. An empty order box is ignored, so no request is sent.
-            if (e.KeyValue ==13 && !string.IsNullOrEmpty(txtPONo.Text) )
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtPONo.Text) )
             {
                 string orderNo = txtPONo.Text;
                 // The path is appended directly to url, so the configured base address must

@@ -271,7 +271,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, which scanners usually send after the code, so a scan runs
             // the query.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryListByOrder(true);
             }

@@ -55,7 +55,7 @@ namespace dravoTra
         private void txtOrderNo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key 13 is Enter, which runs the query the same way as the button.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryListByOrder(true);
 
@@ -230,7 +230,7 @@ namespace dravoTra
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
             // Enter in the barcode box runs the lookup.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 this.GetOdsRawStorageSn();
             }

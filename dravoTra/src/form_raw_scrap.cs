@@ -306,7 +306,7 @@ namespace dravoTra
         private void txtOrder3_KeyUp(object sender, KeyEventArgs e)
         {
             // 按下回车
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 this.QueryListByOrder(true);
             }

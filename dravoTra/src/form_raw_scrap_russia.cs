@@ -95,7 +95,7 @@ namespace dravoTra
         private void txtOrderNo_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Key value 13 is Enter, which a scanner usually sends after a barcode.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryListByOrder(true);
             }
@@ -291,7 +291,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

@@ -277,7 +277,7 @@ namespace dravoTra
         }
         private void txtOrderNo_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryListByOrder(true);
             }

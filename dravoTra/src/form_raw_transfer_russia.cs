@@ -63,7 +63,7 @@ namespace dravoTra
         private void txtOrderNo_KeyUp(object sender, KeyEventArgs e)
         {
             // 13 is the Enter key, which is usually sent by the barcode scanner after a read.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryListByOrder(true);
             }
@@ -265,7 +265,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

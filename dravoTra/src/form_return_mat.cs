@@ -94,7 +94,7 @@ namespace dravoTra
         {
             // KeyValue 13 is the Enter key, so scanning or typing an order and pressing Enter runs
             // the query.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryDetail(true);
             }

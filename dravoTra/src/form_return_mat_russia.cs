@@ -502,7 +502,7 @@ namespace dravoTra
         private void txtPrdOrderFrom_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, which a barcode scanner typically sends after the code.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 //查询明细数据
                 QueryDetail(true);
@@ -951,7 +951,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

@@ -86,7 +86,7 @@ namespace dravoTra
         private void txtPddNo_KeyUp(object sender, KeyEventArgs e)
         {
             // KeyValue 13 is Enter. A blank or all-space sheet number sends no request.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txtPddNo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtPddNo.Text.Trim()))
                 CheckRaw(true);
         }
         #endregion

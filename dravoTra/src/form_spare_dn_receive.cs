@@ -229,7 +229,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // KeyValue 13 is Enter, which a barcode scanner usually sends after the scanned value.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txtDNNo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtDNNo.Text.Trim()))
             {
                 GetDNInfo(true);
             }

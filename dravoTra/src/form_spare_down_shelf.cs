@@ -103,7 +103,7 @@ namespace dravoTra
         private void txtOrderNo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, which the scanner or keypad sends after an order number.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryDownshelfOrder(true);
             }
@@ -208,7 +208,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 Downshelf();
             }

@@ -350,7 +350,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, which completes both a typed entry and a scanner read.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 FindSpareInfoByDN(true);
             }
@@ -453,7 +453,7 @@ namespace dravoTra
         }
         private void txtBoxCode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 ScanBox();
             }
@@ -502,7 +502,7 @@ namespace dravoTra
         }
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 ScanBarcode();
             }

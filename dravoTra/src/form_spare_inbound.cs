@@ -48,7 +48,7 @@ namespace dravoTra
         private void txtPrdOrder_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter, so confirming the input runs a manual lookup.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryOrder(true);
             }

@@ -296,7 +296,7 @@ namespace dravoTra
         private void txtPrdOrder_KeyUp(object sender, KeyEventArgs e)
         {
             //回车时自动查询
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // Key value 13 is Enter, so Enter in the order field runs the same query as the
                 // search button.

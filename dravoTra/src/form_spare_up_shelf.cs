@@ -101,7 +101,7 @@ namespace dravoTra
         {
             // KeyValue 13 is the Enter key, which a barcode scanner typically sends after the
             // code. Enter in this box runs the same query as the Query button.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryOnshelfOrder(true);
             }
@@ -238,7 +238,7 @@ namespace dravoTra
         {
             // Enter after a scanned barcode posts the put-away directly, with no separate button
             // press.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 Upshelf();
             }

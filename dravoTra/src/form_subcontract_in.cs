@@ -495,7 +495,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, so scanning or typing a PO and pressing Enter runs the same
             // lookup as the search button.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txtPONo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtPONo.Text.Trim()))
             {
                 this.GetDNInfo(true);
             }

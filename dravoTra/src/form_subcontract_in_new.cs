@@ -218,7 +218,7 @@ namespace dravoTra
         private void txtDNNo_KeyUp(object sender, KeyEventArgs e)
         {
             // Key value 13 is Enter. An empty DN is ignored.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(this.txtDNNo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(this.txtDNNo.Text.Trim()))
             {
                 GetDNInfo(true);            
             }

@@ -251,7 +251,7 @@ namespace dravoTra
 
         private void txtDNNo_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txtDNNo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtDNNo.Text.Trim()))
             {
                 GetDNInfo(true);
             }
@@ -459,7 +459,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryContainer();
             }

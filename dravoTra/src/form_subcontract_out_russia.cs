@@ -185,7 +185,7 @@ namespace dravoTra
 
         private void txtPONo_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13 && !String.IsNullOrEmpty(txtPONo.Text.Trim()))
+            if (e.KeyValue == (int)Keys.Enter && !String.IsNullOrEmpty(txtPONo.Text.Trim()))
             {
                 GetDNInfo(true);
             }
@@ -409,7 +409,7 @@ namespace dravoTra
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetOdsRawStorageSn();
             }

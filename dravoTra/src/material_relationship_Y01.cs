@@ -60,7 +60,7 @@ namespace dravoTra
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
             // 13 is the Enter key, which the scanner or keypad sends after the order number.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 GetMaterialStorageSn();
             }

@@ -81,7 +81,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, which is also what a scanner usually sends after a code, so
             // scanning an order number runs the query.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 QueryListByOrder(true);
             }

@@ -83,7 +83,7 @@ namespace dravoTra
         {
             // Key value 13 is Enter, so pressing Enter in the order box runs the same query as the
             // button.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 this.QueryListByOrder(true);
             }

@@ -69,7 +69,7 @@ namespace dravoTra.Industry
 
         private void txtOrderNo_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 // Enter sends tdflag "TD" while the query button sends "CXTD". The request is
                 // otherwise identical.
@@ -94,7 +94,7 @@ namespace dravoTra.Industry
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {
             // Key code 13 is Enter. An empty barcode is ignored.
-            if (e.KeyValue == 13 && !string.IsNullOrEmpty(txtBarcode.Text))
+            if (e.KeyValue == (int)Keys.Enter && !string.IsNullOrEmpty(txtBarcode.Text))
             {
                 
             }
