@@ -151,7 +151,6 @@ namespace dravoTra
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            ListView.SelectedIndexCollection indexs = lvShow.SelectedIndices;
             //1. 校验合法性：要求选中记录，选择快箱工位，输入本次数量。
             if (lvShow.SelectedIndices == null || lvShow.SelectedIndices.Count <= 0)
             {

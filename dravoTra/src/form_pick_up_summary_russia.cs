@@ -71,7 +71,6 @@ namespace dravoTra
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            ListView.SelectedIndexCollection c = lvShow.SelectedIndices;
             if (lvShow.SelectedIndices == null || (lvShow.SelectedIndices.Count <= 0))
             {
                 MessageBox.Show(hashText["message1"].ToString());
