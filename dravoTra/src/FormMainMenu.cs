@@ -463,7 +463,7 @@ namespace dravoTra
             //成品线下出库
             if (sender.Tag.ToString() == "/pages/product/outbound/stoOutbound/index")
             {
-                form_FG_inward form = new form_FG_inward();
+                transfer_issue form = new transfer_issue();
                 form.Show();
             }
         }

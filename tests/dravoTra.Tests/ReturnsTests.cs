@@ -142,10 +142,13 @@ namespace dravoTra.Tests
             using (Harness h = new Harness())
             {
                 h.Login("admin", 0);
-                transfer_issue form = new transfer_issue();
+                transfer_issue form = null;
                 List<string> messages = Harness.Run(() =>
                 {
-                    form.Show();
+                    // The FG offline outbound entry, which has no child menu, opens this screen.
+                    typeof(FormMainMenu).GetMethod("ShowDialogWithOutChildMenu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(new FormMainMenu(null, "admin", null), new object[] { new PictureBox { Tag = "/pages/product/outbound/stoOutbound/index" } });
+                    form = Application.OpenForms.OfType<transfer_issue>().Single();
                     Harness.Get<Button>(form, "btnConfirm").PerformClick();
                     Type(form, "txtStoNo", "STO-RT-01", "txtOrderNo_KeyUp");
                     Assert.Equal("5", Harness.Get<TextBox>(form, "txtOrderAmount").Text);
