@@ -479,6 +479,7 @@ namespace dravoTra
                 if (!string.IsNullOrEmpty(selectedMaterial.sendSpot))
                 {
                     cbxLocationCode.Items.Clear();
+                    cbxLocationCode.Text = "";
                     foreach (MdLocationModel item in locationList)
                     {
                         if (item.sendSpot == selectedMaterial.sendSpot)
@@ -489,7 +490,8 @@ namespace dravoTra
                             cbxLocationCode.Items.Add(pro);
                         }
                     }
-                    cbxLocationCode.SelectedIndex = 0;
+                    if (cbxLocationCode.Items.Count > 0)
+                        cbxLocationCode.SelectedIndex = 0;
                 }
                 else
                 {

@@ -471,6 +471,7 @@ namespace dravoTra
                 if (!String.IsNullOrEmpty(selectedMaterial.sendSpot))
                 {
                     cbxLocationCode.Items.Clear();
+                    cbxLocationCode.Text = "";
                     foreach (var loc in locationList)
                     {
                         if (loc.sendSpot == selectedMaterial.sendSpot)
@@ -481,8 +482,9 @@ namespace dravoTra
                             cbxLocationCode.Items.Add(pm);
                         }
                     }
-                    // Index 0 throws if no location matches the sendSpot.
-                    cbxLocationCode.SelectedIndex = 0;
+                    // No location may match the sendSpot; the combo then stays empty.
+                    if (cbxLocationCode.Items.Count > 0)
+                        cbxLocationCode.SelectedIndex = 0;
                 }
                 else
                 {

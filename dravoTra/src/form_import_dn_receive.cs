@@ -760,6 +760,7 @@ namespace dravoTra
                 {
                     {
                         cbxLocationCode.Items.Clear();
+                        cbxLocationCode.Text = "";
                         foreach (var l in locationList)
                         {
                             if (l.sendSpot == selectedMaterial.sendSpot)
@@ -770,7 +771,8 @@ namespace dravoTra
                                 cbxLocationCode.Items.Add(item);
                             }
                         }
-                        cbxLocationCode.SelectedIndex = 0;
+                        if (cbxLocationCode.Items.Count > 0)
+                            cbxLocationCode.SelectedIndex = 0;
                     }
 
                 }

@@ -203,6 +203,7 @@ namespace dravoTra
             }
             // 行项目有送货地点时只列出该送货地点的库位
             cbxLocationCode.Items.Clear();
+            cbxLocationCode.Text = "";
             foreach (MdLocationModel item in locationList)
             {
                 if (string.IsNullOrEmpty(selectedMaterial.sendSpot) || item.sendSpot == selectedMaterial.sendSpot)
@@ -213,7 +214,8 @@ namespace dravoTra
                     cbxLocationCode.Items.Add(pro);
                 }
             }
-            cbxLocationCode.SelectedIndex = 0;
+            if (cbxLocationCode.Items.Count > 0)
+                cbxLocationCode.SelectedIndex = 0;
         }
 
         private void cbxLocationCode_SelectedIndexChanged(object sender, EventArgs e)

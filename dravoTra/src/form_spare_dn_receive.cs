@@ -436,6 +436,7 @@ namespace dravoTra
                 if (!string.IsNullOrEmpty(selectedMaterial.sendSpot))
                 {
                     cbxLocationCode.Items.Clear();
+                    cbxLocationCode.Text = "";
                     foreach (MdLocationModel item in locationList)
                     {
                         if (item.sendSpot == selectedMaterial.sendSpot)
@@ -447,8 +448,9 @@ namespace dravoTra
                         }
                     }
                     // Selecting index 0 raises cbxLocationCode_SelectedIndexChanged, so
-                    // selectedLocation follows the new list.
-                    cbxLocationCode.SelectedIndex = 0;
+                    // selectedLocation follows the new list. No location may match the spot.
+                    if (cbxLocationCode.Items.Count > 0)
+                        cbxLocationCode.SelectedIndex = 0;
                 }
                 else
                 {

@@ -698,7 +698,8 @@ namespace dravoTra
                             cbxLocationCode.Items.Add(ptm);
                         }
                     }
-                    cbxLocationCode.SelectedIndex = 0;
+                    if (cbxLocationCode.Items.Count > 0)
+                        cbxLocationCode.SelectedIndex = 0;
                 }
                 else//否则加载全部
                 {

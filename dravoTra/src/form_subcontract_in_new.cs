@@ -426,10 +426,11 @@ namespace dravoTra
                     selectedMaterial.wllist = new List<MaterialModel>();
                 }
                 // When the material has a sendSpot, the locations are limited to those with the
-                // same sendSpot. When no location matches, setting index 0 throws.
+                // same sendSpot. When no location matches, the combo stays empty.
                 if (!string.IsNullOrEmpty(selectedMaterial.sendSpot))
                 {
                     this.cbxLocationCode.Items.Clear();
+                    this.cbxLocationCode.Text = "";
                     foreach (MdLocationModel model in locationList)
                     {
                         if (model.sendSpot == selectedMaterial.sendSpot)
@@ -440,7 +441,8 @@ namespace dravoTra
                             this.cbxLocationCode.Items.Add(property);
                         }
                     }
-                    this.cbxLocationCode.SelectedIndex = 0;
+                    if (this.cbxLocationCode.Items.Count > 0)
+                        this.cbxLocationCode.SelectedIndex = 0;
                 }
                 else
                 {

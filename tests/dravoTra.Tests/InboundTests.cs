@@ -249,6 +249,35 @@ namespace dravoTra.Tests
             }
         }
 
+        [Theory]
+        [InlineData(typeof(form_dn_receive), 0, "DN1001", "txtDNNo")]
+        [InlineData(typeof(form_dn_receive_russia), 1, "DN2001", "txtDNNo")]
+        [InlineData(typeof(form_import_dn_receive), 0, "ODN3001", "txtDNNo")]
+        [InlineData(typeof(form_spare_dn_receive), 0, "SDN4001", "txtDNNo")]
+        [InlineData(typeof(form_subcontract_in_new), 0, "SCDN5001", "txtDNNo")]
+        [InlineData(typeof(form_subcontract_in), 0, "4600008001", "txtPONo")]
+        public void A_line_whose_send_spot_has_no_location_offers_none_and_is_not_added(Type form, int area, string order, string box)
+        {
+            using (Harness h = new Harness())
+            {
+                JObject line = h.Server.Table("inOrderLines").Concat(h.Server.Table("inSubcInLines")).OfType<JObject>()
+                    .Where(l => (string)l["dnNo"] == order || (string)l["poNo"] == order).ElementAt(1);
+                line[line["wlCode"] != null ? "wlCode" : "sendSpot"] = "S9";
+                h.Login("admin", area);
+                Form f = (Form)Activator.CreateInstance(form);
+                List<string> msgs = Harness.Run(() =>
+                {
+                    f.Show();
+                    Type(f, box, order);
+                    Key(f, box + "_KeyUp");
+                    Pick(f, "cbxMaterialCode", 1);
+                    Assert.Empty(Harness.Get<ComboBox>(f, "cbxLocationCode").Items);
+                    Click(f, "btnAdd");
+                });
+                Assert.Equal(new[] { Msg(form.Name, "message2") }, msgs);
+            }
+        }
+
         /// <summary>Runs act answering each message box with the answer (Harness.Run closes them unanswered).</summary>
         private static List<string> Answer(DialogResult answer, Action act)
         {
