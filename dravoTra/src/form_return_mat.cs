@@ -300,8 +300,9 @@ namespace dravoTra
             }
 
             // The entered quantity may not exceed the returnable amount of the selected row. For
-            // example, 5 against an amount of 3 is rejected, while 3 is accepted.
-            if (Convert.ToDecimal(txtNowAmount.Text.Trim()) > selectedReturnMatDataItem.amount.Value)
+            // example, 5 against an amount of 3 is rejected, while 3 is accepted. Before an order is
+            // loaded there is no amount, and any quantity is rejected.
+            if (Convert.ToDecimal(txtNowAmount.Text.Trim()) > (selectedReturnMatDataItem.amount ?? 0))
             {
                 MessageBox.Show(hashText["message1"].ToString());
                 return false;

@@ -51,6 +51,9 @@ namespace dravoTra.Tests
                 List<string> messages = Harness.Run(() =>
                 {
                     form.Show();
+                    // Confirm before an order is loaded is refused.
+                    Type(form, "txtNowAmount", "2");
+                    Harness.Get<Button>(form, "btnConfim").PerformClick();
                     Type(form, "txtPrdOrderFrom", "MO-RT");
                     Harness.Get<Button>(form, "btnSearch").PerformClick();
                     Harness.Get<ComboBox>(form, "cbxLocationCode").SelectedIndex = 2;
@@ -74,7 +77,7 @@ namespace dravoTra.Tests
                 }));
                 query.Dispose();
                 Assert.Equal(4, found);
-                Assert.Equal(new[] { "查询失败,没有可退物料", "RF密码错误", "退料成功" }, messages);
+                Assert.Equal(new[] { "退料数量不能大于可退数量", "查询失败,没有可退物料", "RF密码错误", "退料成功" }, messages);
                 Assert.Equal(3m, (decimal)Row(h, "returnMatLines", "prdOrder", "MO-RT-01", "materialCode", "RT1002")["amount"]);
                 Assert.Equal(2m, h.Server.Stock("1100", "L-02-01", "RT1002"));
                 Assert.Equal("MO-RT-01", Harness.Get<TextBox>(form, "txtPrdOrderFrom").Text);
