@@ -266,6 +266,14 @@ namespace dravoTra
                 return;
             }
 
+            // The material may have been changed after the scan; the container must hold the
+            // material selected now.
+            if (scannedSnInfo.productCode != selectedMaterial.materialCode)
+            {
+                MessageBox.Show(hashText["message15"].ToString());
+                return;
+            }
+
             // List columns: 0 material, 1 location, 2 quantity, 3 target station, 4 the scanned
             // container's sendSpot, 5 barcode.
             decimal totalSubDbQty = 0;

@@ -75,8 +75,9 @@ namespace dravoTra
                 // in the same order.
                 selectedOdsProOrderOut = odsProOrderOutList[this.cbxMatCode.SelectedIndex];
                 // Changing material drops the pending confirmation lines built for the previous
-                // one.
+                // one, and the container looked up for it.
                 selectedOdsProOrderOutList.Clear();
+                scannedSnInfo = new OdsRawStorageSnModel();
                 this.lvShow.Items.Clear();
                 this.txtMatDesc.Text = selectedOdsProOrderOut.productDescZh;
                 this.txtOriginWl.Text = selectedOdsProOrderOut.originWl;

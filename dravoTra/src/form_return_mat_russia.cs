@@ -775,6 +775,14 @@ namespace dravoTra
                 return;
             }
 
+            // The material may have been changed after the scan; the container must hold the
+            // material selected now.
+            if (scannedSnInfo.productCode != selectedReturnMatDataItem.materialCode)
+            {
+                System.Windows.Forms.MessageBox.Show(hashText["message15"].ToString());
+                return;
+            }
+
             // The rows already added plus the new quantity must not exceed the returnable amount.
             // With an amount of 10, rows totalling 7 and a new entry of 4, the sum is 11, so the
             // row is refused.

@@ -87,6 +87,11 @@ namespace dravoTra.Tests
                 List<string> msgs = Harness.Run(() =>
                 {
                     m.Show();
+                    // A container scanned for one material is not added under the next one.
+                    Enter(m, "txtPrdOrder", "AM8001", "txtPrdOrder_KeyUp");
+                    Enter(m, "txtBarcode", "AMC8003", "txtBarcode_KeyUp");
+                    Harness.Get<ComboBox>(m, "cbxMaterialCode").SelectedIndex = 1;
+                    Harness.Fire(m, "btnAdd_Click");
                     Enter(m, "txtPrdOrder", "AM8002", "txtPrdOrder_KeyUp");
                     Enter(m, "txtBarcode", "AMC8003", "txtBarcode_KeyUp");
                     foreach (string[] bq in new[] { new[] { "AMC8001", "10" }, new[] { "AMC8002", "20" } })
@@ -99,7 +104,7 @@ namespace dravoTra.Tests
                     Harness.Fire(m, "btnDelete_Click");
                     Submit(m, "admin", "123456");
                 });
-                Assert.Equal(new[] { "容器物料与所选物料不符！" }, msgs);
+                Assert.Equal(new[] { "容器物料与所选物料不符！", "容器物料与所选物料不符！" }, msgs);
                 Assert.Equal(40m, (decimal)h.Server.Find("containers", "barcode", "AMC8001")["cpRef4"]);
                 Assert.Equal(0m, (decimal)h.Server.Find("containers", "barcode", "AMC8002")["cpRef4"]);
                 Assert.Equal(10m, (decimal)Row(h, "S80003")["totalFillAmount"]);

@@ -119,6 +119,11 @@ namespace dravoTra.Tests
                 List<string> messages = Harness.Run(() =>
                 {
                     form.Show();
+                    // A container scanned for one material is not added under the next one.
+                    Type(form, "txtPrdOrderFrom", "MO-RT-01", "txtPrdOrderFrom_KeyUp");
+                    Type(form, "txtBarcode", "C-RT-03", "txtBarcode_KeyUp");
+                    Harness.Get<ComboBox>(form, "cbxMaterialDesc").SelectedIndex = 1;
+                    Harness.Get<Button>(form, "btnAdd").PerformClick();
                     Type(form, "txtPrdOrderFrom", "MO-RT-11", "txtPrdOrderFrom_KeyUp");
                     Type(form, "txtBarcode", "C-RT-03", "txtBarcode_KeyUp");
                     Type(form, "txtBarcode", "C-RT-01", "txtBarcode_KeyUp");
@@ -132,7 +137,7 @@ namespace dravoTra.Tests
                     Type(form, "txtRfPwd", "123456");
                     Harness.Get<Button>(form, "btnConfim").PerformClick();
                 });
-                Assert.Equal(new[] { "容器物料与所选物料不符", "请输入正确的数量", "退料成功" }, messages);
+                Assert.Equal(new[] { "容器物料与所选物料不符", "容器物料与所选物料不符", "请输入正确的数量", "退料成功" }, messages);
                 Assert.Equal(6.5m, (decimal)Row(h, "containers", "barcode", "C-RT-01")["qty"]);
                 Assert.Equal(3.5m, (decimal)Row(h, "returnMatLines", "prdOrder", "MO-RT-11")["amount"]);
                 Assert.Equal("3.5", Harness.Get<TextBox>(form, "txtAmount").Text);

@@ -192,11 +192,17 @@ namespace dravoTra.Tests
                     Assert.Equal(0, Harness.Get<ListView>(f, "lvShow").Items.Count);
                     Harness.Get<ComboBox>(f, "cbxMatCode").SelectedIndex = 0;
                     Scan(f, "txtBarcode", "C0000001", "txtBarcode_KeyUp");
+                    // The container looked up for one material is not added under the next one.
+                    Harness.Get<ComboBox>(f, "cbxMatCode").SelectedIndex = 1;
+                    Set(f, "txtAmount", "4");
+                    Click(f, "btnAdd");
+                    Harness.Get<ComboBox>(f, "cbxMatCode").SelectedIndex = 0;
+                    Scan(f, "txtBarcode", "C0000001", "txtBarcode_KeyUp");
                     Set(f, "txtAmount", "10");
                     Click(f, "btnAdd");
                     Click(f, "btnConfirm");
                 });
-                Assert.Equal(new[] { "累计数量必须等于需求数量" }, messages);
+                Assert.Equal(new[] { "累计数量必须等于需求数量", "请扫描容器条码" }, messages);
                 Assert.Null(Row(h, "moveOrderLines", "rowId", "LY0002-10"));
                 Assert.Equal("10", (string)Row(h, "containers", "barcode", "C0000001")["qty"]);
                 Assert.Equal(35m, h.Server.Stock("1100", "R-01-01", "RM10000201"));
