@@ -344,6 +344,7 @@ namespace dravoTra
                 odsProStorageRecordsSn.keepBy = BraviLin.GlobalParams._loginName;
                 odsProStorageRecordsSn.factoryCode = BraviLin.GlobalParams._factoryCode;
                 odsProStorageRecordsSn.costCenter = txtCostCenter.Text.Trim();
+                odsProStorageRecordsSn.fileNo = txtFileNo.Text.Trim();
                 odsProStorageRecordsSn.order3 = selectedOrder.order3;
 
                 // The endpoint takes a list, so the single unit is wrapped in a one-element array.

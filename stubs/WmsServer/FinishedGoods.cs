@@ -233,7 +233,7 @@ namespace WmsServer
                 {
                     ["factoryCode"] = item["factoryCode"], ["proMoveCode"] = code, ["orderType"] = orderType,
                     ["materialCode"] = unit["productCode"], ["materialDesc"] = unit["productDescZh"], ["barCode"] = barcode,
-                    ["wlFromCode"] = unit["locCode"], ["wlToCode"] = item["aimWl"], ["keepBy"] = item["keepBy"],
+                    ["wlFromCode"] = unit["locCode"], ["wlToCode"] = item["aimWl"], ["keepBy"] = item["keepBy"], ["fileNo"] = item["fileNo"],
                     ["moveTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["proNum"] = "1"
                 });
                 unit["locCode"] = item["aimWl"];

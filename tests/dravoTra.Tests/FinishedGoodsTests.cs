@@ -183,6 +183,7 @@ namespace dravoTra.Tests
                 });
                 Assert.Equal(new[] { "请输入文件号", "确认完成该单据？", "操作失败,单据未扫描完成：FG1000002" }, messages);
                 Assert.Equal(new[] { A1 + ">BF-01", A2 + ">BF-01", B1 + ">BF-01" }, Detail(form, "form_FG_Scrap_Detail"));
+                Assert.Equal(new[] { "F-01", "F-01", "F-01" }, h.Server.Table("fgMoves").Where(m => (string)m["proMoveCode"] == "BF2025001").Select(m => (string)m["fileNo"]));
                 Assert.Equal("2/2", Text(form, "txtActualQty") + "/" + Text(form, "txtQty"));
 
                 messages = Ask(DialogResult.Yes, () => Harness.Fire(form, "btnConfirm_Click"));

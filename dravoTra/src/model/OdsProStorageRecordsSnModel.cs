@@ -147,6 +147,7 @@ namespace dravoTra.model
        private string orderType1;
        private string keepBy1;
        private string costCenter1;
+       private string fileNo1;
        /// <summary>
        /// Each property only passes its value straight through to its field. No conversion,
        /// trimming or null handling happens here, so any defaulting has to be done by the caller or
@@ -265,5 +266,6 @@ namespace dravoTra.model
        public string orderType { get => orderType1; set => orderType1 = value; }
        public string keepBy { get => keepBy1; set => keepBy1 = value; }
        public string costCenter { get => costCenter1; set => costCenter1 = value; }
+       public string fileNo { get => fileNo1; set => fileNo1 = value; }
      }
 }
