@@ -231,6 +231,7 @@ namespace dravoTra
             int barlength = barcode.Length;
             string bar;
             string[] prefixAr, suffixAr;
+            bool matched = false;
             if (rule.lengthUpper > 0)
             {
                 if (rule.lengthUpper < barcode.Length)
@@ -273,16 +274,20 @@ namespace dravoTra
                         bar = barlength >= prefixAr[s].Length ? barcode.Substring(0, prefixAr[s].Length) : barcode;
                         if (bar == prefixAr[s])
                         {
-                            return true;
+                            matched = true;
+                            break;
                         }
                     }
                 }
-                Audio2();
-                if (MessageBox.Show("辅助校验：与规则前缀不匹配（" + rule.prefix + "）,是否继续？", "提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+                if (!matched)
                 {
-                    return true;
+                    Audio2();
+                    if (MessageBox.Show("辅助校验：与规则前缀不匹配（" + rule.prefix + "）,是否继续？", "提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+                    {
+                        return true;
+                    }
+                    return false;
                 }
-                return false;
             }
 
 
@@ -291,6 +296,7 @@ namespace dravoTra
 
             if (!string.IsNullOrEmpty(rule.suffix))
             {
+                matched = false;
                 suffixAr = rule.suffix.Split(',');
                 for (int s = 0; s < suffixAr.Length; s++)
                 {
@@ -299,16 +305,20 @@ namespace dravoTra
                         bar = barlength >= suffixAr[s].Length ? barcode.Substring(barlength - suffixAr[s].Length, suffixAr[s].Length) : barcode;
                         if (bar == suffixAr[s])
                         {
-                            return true;
+                            matched = true;
+                            break;
                         }
                     }
                 }
-                Audio2();
-                if (MessageBox.Show("辅助校验：与规则后缀不匹配（" + rule.suffix + "）,是否继续？", "提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+                if (!matched)
                 {
-                    return true;
+                    Audio2();
+                    if (MessageBox.Show("辅助校验：与规则后缀不匹配（" + rule.suffix + "）,是否继续？", "提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+                    {
+                        return true;
+                    }
+                    return false;
                 }
-                return false;
             }
 
 

@@ -51,5 +51,17 @@ namespace dravoTra.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Big_data_barcode_check_goes_on_past_a_matching_prefix_and_suffix()
+        {
+            using (new Harness())
+            {
+                RfWebService.serialSupplyRule rule = new RfWebService.serialSupplyRule { prefix = "AB", suffix = "Z", illegalCharacter = "#" };
+                bool ok = true;
+                Assert.Equal(new[] { "辅助校验：条码中存在非法字符（#）,是否继续？" }, Harness.Run(() => ok = new PublicFunc().checkBarcode_bigdata("AB#Z", rule)));
+                Assert.False(ok);
+            }
+        }
     }
 }
